@@ -1,0 +1,12 @@
+namespace AppData.Tridion {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LinkToUserData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(LinkWithDescriptionUserData))]
+    public class LinkToUserData : Link {
+    }
+}

@@ -1,0 +1,650 @@
+namespace AppData.Tridion2011 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="ServiceFault")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.CoreServiceFault))]
+    [System.SerializableAttribute()]
+    public class ServiceFault : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CategoryField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ErrorCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ExceptionNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private AppData.Tridion2011.MessageList MessagesField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Category {
+            get {
+                return this.CategoryField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CategoryField, value) != true)) {
+                    this.CategoryField = value;
+                    this.RaisePropertyChanged("Category");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string ErrorCode {
+            get {
+                return this.ErrorCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ErrorCodeField, value) != true)) {
+                    this.ErrorCodeField = value;
+                    this.RaisePropertyChanged("ErrorCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string ExceptionName {
+            get {
+                return this.ExceptionNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ExceptionNameField, value) != true)) {
+                    this.ExceptionNameField = value;
+                    this.RaisePropertyChanged("ExceptionName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public AppData.Tridion2011.MessageList Messages {
+            get {
+                return this.MessagesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MessagesField, value) != true)) {
+                    this.MessagesField = value;
+                    this.RaisePropertyChanged("Messages");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="MessageList", Namespace="http://www.sdltridion.com/ContentManager/R6", ItemName="Message")]
+    [System.SerializableAttribute()]
+    public class MessageList : System.Collections.Generic.List<string> {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="CoreServiceFault")]
+    [System.SerializableAttribute()]
+    public class CoreServiceFault : AppData.Tridion2011.ServiceFault {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="IdentifiableObjectData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityHistoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityInstanceData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.BluePrintNodeData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.CategoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ComponentData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ComponentTemplateData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.FolderData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.KeywordData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.MultimediaTypeData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.OrganizationalItemData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PageData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PageTemplateData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessDefinitionAssociationData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessHistoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessInstanceData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublicationData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublicationTargetData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishingTargetData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishTransactionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ApprovalStatusData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.BatchData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.RegisteredTypeData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkflowTypeData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.GroupData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.RepositoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.RepositoryLocalObjectData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.SchemaData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.StructureGroupData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.SystemWideObjectData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TargetGroupData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TargetTypeData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TemplateData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TemplateBuildingBlockData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TridionActivityDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TridionProcessDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TrusteeData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.UserData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.VersionedItemData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.VirtualFolderData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkflowObjectData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkItemData))]
+    [System.SerializableAttribute()]
+    public class IdentifiableObjectData : System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private AppData.Tridion2011.AllowedActions AllowedActionsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<bool> IsEditableField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private AppData.Tridion2011.ListInfo ListInfoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TitleField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private AppData.Tridion2011.BasicVersionInfo VersionInfoField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public AppData.Tridion2011.AllowedActions AllowedActions {
+            get {
+                return this.AllowedActionsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AllowedActionsField, value) != true)) {
+                    this.AllowedActionsField = value;
+                    this.RaisePropertyChanged("AllowedActions");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdField, value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public System.Nullable<bool> IsEditable {
+            get {
+                return this.IsEditableField;
+            }
+            set {
+                if ((this.IsEditableField.Equals(value) != true)) {
+                    this.IsEditableField = value;
+                    this.RaisePropertyChanged("IsEditable");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public AppData.Tridion2011.ListInfo ListInfo {
+            get {
+                return this.ListInfoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ListInfoField, value) != true)) {
+                    this.ListInfoField = value;
+                    this.RaisePropertyChanged("ListInfo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TitleField, value) != true)) {
+                    this.TitleField = value;
+                    this.RaisePropertyChanged("Title");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public AppData.Tridion2011.BasicVersionInfo VersionInfo {
+            get {
+                return this.VersionInfoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VersionInfoField, value) != true)) {
+                    this.VersionInfoField = value;
+                    this.RaisePropertyChanged("VersionInfo");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="AllowedActions")]
+    [System.SerializableAttribute()]
+    public class AllowedActions : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int AllowField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int DenyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> ManagedField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Allow {
+            get {
+                return this.AllowField;
+            }
+            set {
+                if ((this.AllowField.Equals(value) != true)) {
+                    this.AllowField = value;
+                    this.RaisePropertyChanged("Allow");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Deny {
+            get {
+                return this.DenyField;
+            }
+            set {
+                if ((this.DenyField.Equals(value) != true)) {
+                    this.DenyField = value;
+                    this.RaisePropertyChanged("Deny");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public System.Nullable<int> Managed {
+            get {
+                return this.ManagedField;
+            }
+            set {
+                if ((this.ManagedField.Equals(value) != true)) {
+                    this.ManagedField = value;
+                    this.RaisePropertyChanged("Managed");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="Info")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.BasicVersionInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.BluePrintInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ContainingBundlesListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.DynamicVersionInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.FullVersionInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.LimitedVersionInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.LocationInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.LockInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessDefinitionAssociationListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessInstanceListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishInfoData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishLocationInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishTransactionListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WhereUsedListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkflowInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkItemListInfo))]
+    [System.SerializableAttribute()]
+    public class Info : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="ListInfo")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ContainingBundlesListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessDefinitionAssociationListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessInstanceListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishTransactionListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WhereUsedListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkItemListInfo))]
+    [System.SerializableAttribute()]
+    public class ListInfo : AppData.Tridion2011.Info {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="BasicVersionInfo")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.FullVersionInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.LimitedVersionInfo))]
+    [System.SerializableAttribute()]
+    public class BasicVersionInfo : AppData.Tridion2011.Info {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> CreationDateField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> RevisionDateField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public System.Nullable<System.DateTime> CreationDate {
+            get {
+                return this.CreationDateField;
+            }
+            set {
+                if ((this.CreationDateField.Equals(value) != true)) {
+                    this.CreationDateField = value;
+                    this.RaisePropertyChanged("CreationDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public System.Nullable<System.DateTime> RevisionDate {
+            get {
+                return this.RevisionDateField;
+            }
+            set {
+                if ((this.RevisionDateField.Equals(value) != true)) {
+                    this.RevisionDateField = value;
+                    this.RaisePropertyChanged("RevisionDate");
+                }
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="RepositoryLocalObjectData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.CategoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ComponentData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ComponentTemplateData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.FolderData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.KeywordData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.OrganizationalItemData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PageData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PageTemplateData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.SchemaData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.StructureGroupData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TargetGroupData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TemplateBuildingBlockData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TemplateData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TridionProcessDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.VersionedItemData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.VirtualFolderData))]
+    [System.SerializableAttribute()]
+    public class RepositoryLocalObjectData : AppData.Tridion2011.IdentifiableObjectData {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private AppData.Tridion2011.BluePrintInfo BluePrintInfoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<bool> IsPublishedInContextField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private AppData.Tridion2011.LocationInfo LocationInfoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MetadataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private AppData.Tridion2011.LinkToSchemaData MetadataSchemaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private AppData.Tridion2011.LockInfo LockInfoField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public AppData.Tridion2011.BluePrintInfo BluePrintInfo {
+            get {
+                return this.BluePrintInfoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BluePrintInfoField, value) != true)) {
+                    this.BluePrintInfoField = value;
+                    this.RaisePropertyChanged("BluePrintInfo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public System.Nullable<bool> IsPublishedInContext {
+            get {
+                return this.IsPublishedInContextField;
+            }
+            set {
+                if ((this.IsPublishedInContextField.Equals(value) != true)) {
+                    this.IsPublishedInContextField = value;
+                    this.RaisePropertyChanged("IsPublishedInContext");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public AppData.Tridion2011.LocationInfo LocationInfo {
+            get {
+                return this.LocationInfoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LocationInfoField, value) != true)) {
+                    this.LocationInfoField = value;
+                    this.RaisePropertyChanged("LocationInfo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Metadata {
+            get {
+                return this.MetadataField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MetadataField, value) != true)) {
+                    this.MetadataField = value;
+                    this.RaisePropertyChanged("Metadata");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public AppData.Tridion2011.LinkToSchemaData MetadataSchema {
+            get {
+                return this.MetadataSchemaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MetadataSchemaField, value) != true)) {
+                    this.MetadataSchemaField = value;
+                    this.RaisePropertyChanged("MetadataSchema");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public AppData.Tridion2011.LockInfo LockInfo {
+            get {
+                return this.LockInfoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LockInfoField, value) != true)) {
+                    this.LockInfoField = value;
+                    this.RaisePropertyChanged("LockInfo");
+                }
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="ProcessDefinitionData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TridionProcessDefinitionData))]
+    [System.SerializableAttribute()]
+    public class ProcessDefinitionData : AppData.Tridion2011.RepositoryLocalObjectData {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private AppData.Tridion2011.ActivityDefinitionData[] ActivityDefinitionsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<bool> StoreSnapshotField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public AppData.Tridion2011.ActivityDefinitionData[] ActivityDefinitions {
+            get {
+                return this.ActivityDefinitionsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityDefinitionsField, value) != true)) {
+                    this.ActivityDefinitionsField = value;
+                    this.RaisePropertyChanged("ActivityDefinitions");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public System.Nullable<bool> StoreSnapshot {
+            get {
+                return this.StoreSnapshotField;
+            }
+            set {
+                if ((this.StoreSnapshotField.Equals(value) != true)) {
+                    this.StoreSnapshotField = value;
+                    this.RaisePropertyChanged("StoreSnapshot");
+                }
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="WorkflowObjectData")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityHistoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityInstanceData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessHistoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessInstanceData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TridionActivityDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkItemData))]
+    [System.SerializableAttribute()]
+    public class WorkflowObjectData : AppData.Tridion2011.IdentifiableObjectData {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private AppData.Tridion2011.LinkToRepositoryData ContextRepositoryField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public AppData.Tridion2011.LinkToRepositoryData ContextRepository {
+            get {
+                return this.ContextRepositoryField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContextRepositoryField, value) != true)) {
+                    this.ContextRepositoryField = value;
+                    this.RaisePropertyChanged("ContextRepository");
+                }
+            }
+        }
+    }
+}
