@@ -1,16 +1,16 @@
-namespace AppData.Tridion2011 {
+namespace AppData.Tridion {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LocationInfo", Namespace="http://www.sdltridion.com/ContentManager/R6")]
     [System.SerializableAttribute()]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishLocationInfo))]
-    public partial class LocationInfo : AppData.Tridion2011.Info {
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublishLocationInfo))]
+    public partial class LocationInfo : AppData.Tridion.Info {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToRepositoryData ContextRepositoryField;
+        private AppData.Tridion.LinkToRepositoryData ContextRepositoryField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToOrganizationalItemData OrganizationalItemField;
+        private AppData.Tridion.LinkToOrganizationalItemData OrganizationalItemField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string PathField;
@@ -19,7 +19,7 @@ namespace AppData.Tridion2011 {
         private string WebDavUrlField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToRepositoryData ContextRepository {
+        public AppData.Tridion.LinkToRepositoryData ContextRepository {
             get {
                 return this.ContextRepositoryField;
             }
@@ -32,7 +32,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToOrganizationalItemData OrganizationalItem {
+        public AppData.Tridion.LinkToOrganizationalItemData OrganizationalItem {
             get {
                 return this.OrganizationalItemField;
             }
@@ -75,7 +75,7 @@ namespace AppData.Tridion2011 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="PublishLocationInfo", Namespace="http://www.sdltridion.com/ContentManager/R6")]
     [System.SerializableAttribute()]
-    public partial class PublishLocationInfo : AppData.Tridion2011.LocationInfo {
+    public partial class PublishLocationInfo : AppData.Tridion.LocationInfo {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string PublishLocationPathField;
@@ -130,16 +130,16 @@ namespace AppData.Tridion2011 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LockInfo", Namespace="http://www.sdltridion.com/ContentManager/R6")]
     [System.SerializableAttribute()]
-    public partial class LockInfo : AppData.Tridion2011.Info {
+    public partial class LockInfo : AppData.Tridion.Info {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<System.DateTime> LockDateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<AppData.Tridion2011.LockType> LockTypeField;
+        private System.Nullable<AppData.Tridion.LockType> LockTypeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToUserData LockUserField;
+        private AppData.Tridion.LinkToUserData LockUserField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public System.Nullable<System.DateTime> LockDate {
@@ -155,7 +155,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<AppData.Tridion2011.LockType> LockType {
+        public System.Nullable<AppData.Tridion.LockType> LockType {
             get {
                 return this.LockTypeField;
             }
@@ -168,7 +168,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToUserData LockUser {
+        public AppData.Tridion.LinkToUserData LockUser {
             get {
                 return this.LockUserField;
             }
@@ -185,16 +185,16 @@ namespace AppData.Tridion2011 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="WorkflowInfo", Namespace="http://www.sdltridion.com/ContentManager/R6")]
     [System.SerializableAttribute()]
-    public partial class WorkflowInfo : AppData.Tridion2011.Info {
+    public partial class WorkflowInfo : AppData.Tridion.Info {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string ActivityDefinitionDescriptionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToActivityInstanceData ActivityInstanceField;
+        private AppData.Tridion.LinkToActivityInstanceData ActivityInstanceField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToTrusteeData AssigneeField;
+        private AppData.Tridion.LinkToTrusteeData AssigneeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<System.DateTime> CreationDateField;
@@ -203,22 +203,22 @@ namespace AppData.Tridion2011 {
         private System.Nullable<System.DateTime> FinishDateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToUserData PerformerField;
+        private AppData.Tridion.LinkToUserData PerformerField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string PreviousMessageField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToProcessInstanceData ProcessInstanceField;
+        private AppData.Tridion.LinkToProcessInstanceData ProcessInstanceField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<System.DateTime> StartDateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<AppData.Tridion2011.ActivityState> ActivityStateField;
+        private System.Nullable<AppData.Tridion.ActivityState> ActivityStateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<AppData.Tridion2011.ActivityConstraints> ActivityConstraintsField;
+        private System.Nullable<AppData.Tridion.ActivityConstraints> ActivityConstraintsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<System.DateTime> AssignmentDateField;
@@ -240,7 +240,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToActivityInstanceData ActivityInstance {
+        public AppData.Tridion.LinkToActivityInstanceData ActivityInstance {
             get {
                 return this.ActivityInstanceField;
             }
@@ -253,7 +253,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToTrusteeData Assignee {
+        public AppData.Tridion.LinkToTrusteeData Assignee {
             get {
                 return this.AssigneeField;
             }
@@ -292,7 +292,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToUserData Performer {
+        public AppData.Tridion.LinkToUserData Performer {
             get {
                 return this.PerformerField;
             }
@@ -318,7 +318,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToProcessInstanceData ProcessInstance {
+        public AppData.Tridion.LinkToProcessInstanceData ProcessInstance {
             get {
                 return this.ProcessInstanceField;
             }
@@ -344,7 +344,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=9)]
-        public System.Nullable<AppData.Tridion2011.ActivityState> ActivityState {
+        public System.Nullable<AppData.Tridion.ActivityState> ActivityState {
             get {
                 return this.ActivityStateField;
             }
@@ -357,7 +357,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=10)]
-        public System.Nullable<AppData.Tridion2011.ActivityConstraints> ActivityConstraints {
+        public System.Nullable<AppData.Tridion.ActivityConstraints> ActivityConstraints {
             get {
                 return this.ActivityConstraintsField;
             }
@@ -398,249 +398,27 @@ namespace AppData.Tridion2011 {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="DynamicVersionInfo", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.SerializableAttribute()]
-    public partial class DynamicVersionInfo : AppData.Tridion2011.Info {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<int> RevisionField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<System.DateTime> RevisionDateField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkWithDescriptionUserData RevisorField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<int> Revision {
-            get {
-                return this.RevisionField;
-            }
-            set {
-                if ((this.RevisionField.Equals(value) != true)) {
-                    this.RevisionField = value;
-                    this.RaisePropertyChanged("Revision");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<System.DateTime> RevisionDate {
-            get {
-                return this.RevisionDateField;
-            }
-            set {
-                if ((this.RevisionDateField.Equals(value) != true)) {
-                    this.RevisionDateField = value;
-                    this.RaisePropertyChanged("RevisionDate");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkWithDescriptionUserData Revisor {
-            get {
-                return this.RevisorField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.RevisorField, value) != true)) {
-                    this.RevisorField = value;
-                    this.RaisePropertyChanged("Revisor");
-                }
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="FullVersionInfo", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.SerializableAttribute()]
-    public partial class FullVersionInfo : AppData.Tridion2011.LimitedVersionInfo {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<System.DateTime> CheckOutDateField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToUserData CheckOutUserField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<bool> IsNewField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<int> LastVersionField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<AppData.Tridion2011.LockType> LockTypeField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<int> RevisionField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToUserData RevisorField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string SystemCommentField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<int> VersionField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string UserCommentField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<System.DateTime> CheckOutDate {
-            get {
-                return this.CheckOutDateField;
-            }
-            set {
-                if ((this.CheckOutDateField.Equals(value) != true)) {
-                    this.CheckOutDateField = value;
-                    this.RaisePropertyChanged("CheckOutDate");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToUserData CheckOutUser {
-            get {
-                return this.CheckOutUserField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.CheckOutUserField, value) != true)) {
-                    this.CheckOutUserField = value;
-                    this.RaisePropertyChanged("CheckOutUser");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<bool> IsNew {
-            get {
-                return this.IsNewField;
-            }
-            set {
-                if ((this.IsNewField.Equals(value) != true)) {
-                    this.IsNewField = value;
-                    this.RaisePropertyChanged("IsNew");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<int> LastVersion {
-            get {
-                return this.LastVersionField;
-            }
-            set {
-                if ((this.LastVersionField.Equals(value) != true)) {
-                    this.LastVersionField = value;
-                    this.RaisePropertyChanged("LastVersion");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<AppData.Tridion2011.LockType> LockType {
-            get {
-                return this.LockTypeField;
-            }
-            set {
-                if ((this.LockTypeField.Equals(value) != true)) {
-                    this.LockTypeField = value;
-                    this.RaisePropertyChanged("LockType");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<int> Revision {
-            get {
-                return this.RevisionField;
-            }
-            set {
-                if ((this.RevisionField.Equals(value) != true)) {
-                    this.RevisionField = value;
-                    this.RaisePropertyChanged("Revision");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToUserData Revisor {
-            get {
-                return this.RevisorField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.RevisorField, value) != true)) {
-                    this.RevisorField = value;
-                    this.RaisePropertyChanged("Revisor");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string SystemComment {
-            get {
-                return this.SystemCommentField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.SystemCommentField, value) != true)) {
-                    this.SystemCommentField = value;
-                    this.RaisePropertyChanged("SystemComment");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<int> Version {
-            get {
-                return this.VersionField;
-            }
-            set {
-                if ((this.VersionField.Equals(value) != true)) {
-                    this.VersionField = value;
-                    this.RaisePropertyChanged("Version");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=9)]
-        public string UserComment {
-            get {
-                return this.UserCommentField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.UserCommentField, value) != true)) {
-                    this.UserCommentField = value;
-                    this.RaisePropertyChanged("UserComment");
-                }
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="PublishInfoData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
     [System.SerializableAttribute()]
-    public partial class PublishInfoData : AppData.Tridion2011.Info {
+    public partial class PublishInfoData : AppData.Tridion.Info {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToPublicationTargetData PublicationTargetField;
+        private AppData.Tridion.LinkToPublicationTargetData PublicationTargetField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.DateTime PublishedAtField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToVersionedItemData RenderedWithField;
+        private AppData.Tridion.LinkToVersionedItemData RenderedWithField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToRepositoryData RepositoryField;
+        private AppData.Tridion.LinkToRepositoryData RepositoryField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToUserData UserField;
+        private AppData.Tridion.LinkToUserData UserField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToPublicationTargetData PublicationTarget {
+        public AppData.Tridion.LinkToPublicationTargetData PublicationTarget {
             get {
                 return this.PublicationTargetField;
             }
@@ -666,7 +444,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToVersionedItemData RenderedWith {
+        public AppData.Tridion.LinkToVersionedItemData RenderedWith {
             get {
                 return this.RenderedWithField;
             }
@@ -679,7 +457,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToRepositoryData Repository {
+        public AppData.Tridion.LinkToRepositoryData Repository {
             get {
                 return this.RepositoryField;
             }
@@ -692,7 +470,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToUserData User {
+        public AppData.Tridion.LinkToUserData User {
             get {
                 return this.UserField;
             }
@@ -709,7 +487,7 @@ namespace AppData.Tridion2011 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="WorkItemListInfo", Namespace="http://www.sdltridion.com/ContentManager/R6")]
     [System.SerializableAttribute()]
-    public partial class WorkItemListInfo : AppData.Tridion2011.ListInfo {
+    public partial class WorkItemListInfo : AppData.Tridion.ListInfo {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<System.DateTime> ActivityCreationDateField;
@@ -721,10 +499,10 @@ namespace AppData.Tridion2011 {
         private System.Nullable<System.DateTime> ActivityStartDateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<AppData.Tridion2011.ActivityState> ActivityStateField;
+        private System.Nullable<AppData.Tridion.ActivityState> ActivityStateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<AppData.Tridion2011.ActivityType> ActivityTypeField;
+        private System.Nullable<AppData.Tridion.ActivityType> ActivityTypeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string FileNameField;
@@ -775,7 +553,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<AppData.Tridion2011.ActivityState> ActivityState {
+        public System.Nullable<AppData.Tridion.ActivityState> ActivityState {
             get {
                 return this.ActivityStateField;
             }
@@ -788,7 +566,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<AppData.Tridion2011.ActivityType> ActivityType {
+        public System.Nullable<AppData.Tridion.ActivityType> ActivityType {
             get {
                 return this.ActivityTypeField;
             }
@@ -840,184 +618,4 @@ namespace AppData.Tridion2011 {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ContainingBundlesListInfo", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.SerializableAttribute()]
-    public partial class ContainingBundlesListInfo : AppData.Tridion2011.ListInfo {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToProcessDefinitionData BundleProcessField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToProcessDefinitionData BundleProcess {
-            get {
-                return this.BundleProcessField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.BundleProcessField, value) != true)) {
-                    this.BundleProcessField = value;
-                    this.RaisePropertyChanged("BundleProcess");
-                }
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="WhereUsedListInfo", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.SerializableAttribute()]
-    public partial class WhereUsedListInfo : AppData.Tridion2011.ListInfo {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string CommentField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<AppData.Tridion2011.WhereUsedCommentToken> CommentTokenField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int[] VersionsField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string Comment {
-            get {
-                return this.CommentField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.CommentField, value) != true)) {
-                    this.CommentField = value;
-                    this.RaisePropertyChanged("Comment");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<AppData.Tridion2011.WhereUsedCommentToken> CommentToken {
-            get {
-                return this.CommentTokenField;
-            }
-            set {
-                if ((this.CommentTokenField.Equals(value) != true)) {
-                    this.CommentTokenField = value;
-                    this.RaisePropertyChanged("CommentToken");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public int[] Versions {
-            get {
-                return this.VersionsField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.VersionsField, value) != true)) {
-                    this.VersionsField = value;
-                    this.RaisePropertyChanged("Versions");
-                }
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ProcessDefinitionAssociationListInfo", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.SerializableAttribute()]
-    public partial class ProcessDefinitionAssociationListInfo : AppData.Tridion2011.ListInfo {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<AppData.Tridion2011.ItemType> ControlledItemTypeField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string FileNameField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<bool> IsPublishedField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<AppData.Tridion2011.LockType> ItemLockField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string PublicationTitleField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<int> SubTypeField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<AppData.Tridion2011.ItemType> ControlledItemType {
-            get {
-                return this.ControlledItemTypeField;
-            }
-            set {
-                if ((this.ControlledItemTypeField.Equals(value) != true)) {
-                    this.ControlledItemTypeField = value;
-                    this.RaisePropertyChanged("ControlledItemType");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string FileName {
-            get {
-                return this.FileNameField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.FileNameField, value) != true)) {
-                    this.FileNameField = value;
-                    this.RaisePropertyChanged("FileName");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<bool> IsPublished {
-            get {
-                return this.IsPublishedField;
-            }
-            set {
-                if ((this.IsPublishedField.Equals(value) != true)) {
-                    this.IsPublishedField = value;
-                    this.RaisePropertyChanged("IsPublished");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<AppData.Tridion2011.LockType> ItemLock {
-            get {
-                return this.ItemLockField;
-            }
-            set {
-                if ((this.ItemLockField.Equals(value) != true)) {
-                    this.ItemLockField = value;
-                    this.RaisePropertyChanged("ItemLock");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public string PublicationTitle {
-            get {
-                return this.PublicationTitleField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.PublicationTitleField, value) != true)) {
-                    this.PublicationTitleField = value;
-                    this.RaisePropertyChanged("PublicationTitle");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<int> SubType {
-            get {
-                return this.SubTypeField;
-            }
-            set {
-                if ((this.SubTypeField.Equals(value) != true)) {
-                    this.SubTypeField = value;
-                    this.RaisePropertyChanged("SubType");
-                }
-            }
-        }
-    }
 }

@@ -1,306 +1,19 @@
-namespace AppData.Tridion2011 {
-    [System.Runtime.Serialization.DataContractAttribute(Name="RepositoryItemsFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.SerializableAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class RepositoryItemsFilterData : AppData.Tridion2011.ItemsFilterData {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<bool> ShowNewItemsField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<bool> ShowNewItems {
-            get {
-                return this.ShowNewItemsField;
-            }
-            set {
-                if ((this.ShowNewItemsField.Equals(value) != true)) {
-                    this.ShowNewItemsField = value;
-                    this.RaisePropertyChanged("ShowNewItems");
-                }
-            }
-        }
-    }
-    [System.Runtime.Serialization.DataContractAttribute(Name="KeywordRelatedFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.OrphanKeywordsFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ChildKeywordsFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.KeywordsFilterData))]
-    [System.SerializableAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class KeywordRelatedFilterData : AppData.Tridion2011.SubjectRelatedListFilterData {
-    }
-    [System.Runtime.Serialization.DataContractAttribute(Name="KeywordsFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.SerializableAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class KeywordsFilterData : AppData.Tridion2011.KeywordRelatedFilterData {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<bool> IsAbstractField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<bool> IsRootField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<uint> ResultLimitField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<bool> IsAbstract {
-            get {
-                return this.IsAbstractField;
-            }
-            set {
-                if ((this.IsAbstractField.Equals(value) != true)) {
-                    this.IsAbstractField = value;
-                    this.RaisePropertyChanged("IsAbstract");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<bool> IsRoot {
-            get {
-                return this.IsRootField;
-            }
-            set {
-                if ((this.IsRootField.Equals(value) != true)) {
-                    this.IsRootField = value;
-                    this.RaisePropertyChanged("IsRoot");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<uint> ResultLimit {
-            get {
-                return this.ResultLimitField;
-            }
-            set {
-                if ((this.ResultLimitField.Equals(value) != true)) {
-                    this.ResultLimitField = value;
-                    this.RaisePropertyChanged("ResultLimit");
-                }
-            }
-        }
-    }
-    [System.Runtime.Serialization.DataContractAttribute(Name="ChildKeywordsFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.SerializableAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class ChildKeywordsFilterData : AppData.Tridion2011.KeywordRelatedFilterData {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToCategoryData InCategoryField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<bool> IsAbstractField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToCategoryData InCategory {
-            get {
-                return this.InCategoryField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.InCategoryField, value) != true)) {
-                    this.InCategoryField = value;
-                    this.RaisePropertyChanged("InCategory");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<bool> IsAbstract {
-            get {
-                return this.IsAbstractField;
-            }
-            set {
-                if ((this.IsAbstractField.Equals(value) != true)) {
-                    this.IsAbstractField = value;
-                    this.RaisePropertyChanged("IsAbstract");
-                }
-            }
-        }
-    }
-    [System.Runtime.Serialization.DataContractAttribute(Name="CategoryRelatedFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ChildCategoriesFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.CategoriesFilterData))]
-    [System.SerializableAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class CategoryRelatedFilterData : AppData.Tridion2011.SubjectRelatedListFilterData {
-    }
-    [System.Runtime.Serialization.DataContractAttribute(Name="ClassifiedItemsFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.SerializableAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class ClassifiedItemsFilterData : AppData.Tridion2011.SubjectRelatedListFilterData {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToSchemaData[] BasedOnSchemasField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.ItemType[] ItemTypesField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<bool> ResolveDescendantKeywordsField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<uint> ResultLimitField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToSchemaData[] BasedOnSchemas {
-            get {
-                return this.BasedOnSchemasField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.BasedOnSchemasField, value) != true)) {
-                    this.BasedOnSchemasField = value;
-                    this.RaisePropertyChanged("BasedOnSchemas");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.ItemType[] ItemTypes {
-            get {
-                return this.ItemTypesField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ItemTypesField, value) != true)) {
-                    this.ItemTypesField = value;
-                    this.RaisePropertyChanged("ItemTypes");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<bool> ResolveDescendantKeywords {
-            get {
-                return this.ResolveDescendantKeywordsField;
-            }
-            set {
-                if ((this.ResolveDescendantKeywordsField.Equals(value) != true)) {
-                    this.ResolveDescendantKeywordsField = value;
-                    this.RaisePropertyChanged("ResolveDescendantKeywords");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<uint> ResultLimit {
-            get {
-                return this.ResultLimitField;
-            }
-            set {
-                if ((this.ResultLimitField.Equals(value) != true)) {
-                    this.ResultLimitField = value;
-                    this.RaisePropertyChanged("ResultLimit");
-                }
-            }
-        }
-    }
-    [System.Runtime.Serialization.DataContractAttribute(Name="OrganizationalItemsFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.SerializableAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class OrganizationalItemsFilterData : AppData.Tridion2011.SubjectRelatedListFilterData {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToTrusteeData[] ExcludeTrusteesField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<bool> IncludePathColumnField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<bool> IncludeRelativeWebDavUrlColumnField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToTrusteeData[] IncludeTrusteesField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.ItemType[] ItemTypesField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToTrusteeData[] ExcludeTrustees {
-            get {
-                return this.ExcludeTrusteesField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ExcludeTrusteesField, value) != true)) {
-                    this.ExcludeTrusteesField = value;
-                    this.RaisePropertyChanged("ExcludeTrustees");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<bool> IncludePathColumn {
-            get {
-                return this.IncludePathColumnField;
-            }
-            set {
-                if ((this.IncludePathColumnField.Equals(value) != true)) {
-                    this.IncludePathColumnField = value;
-                    this.RaisePropertyChanged("IncludePathColumn");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<bool> IncludeRelativeWebDavUrlColumn {
-            get {
-                return this.IncludeRelativeWebDavUrlColumnField;
-            }
-            set {
-                if ((this.IncludeRelativeWebDavUrlColumnField.Equals(value) != true)) {
-                    this.IncludeRelativeWebDavUrlColumnField = value;
-                    this.RaisePropertyChanged("IncludeRelativeWebDavUrlColumn");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToTrusteeData[] IncludeTrustees {
-            get {
-                return this.IncludeTrusteesField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.IncludeTrusteesField, value) != true)) {
-                    this.IncludeTrusteesField = value;
-                    this.RaisePropertyChanged("IncludeTrustees");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.ItemType[] ItemTypes {
-            get {
-                return this.ItemTypesField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.ItemTypesField, value) != true)) {
-                    this.ItemTypesField = value;
-                    this.RaisePropertyChanged("ItemTypes");
-                }
-            }
-        }
-    }
+namespace AppData.Tridion {
     [System.Runtime.Serialization.DataContractAttribute(Name="TaxonomiesFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TaxonomiesOwlFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TaxonomiesOwlFilterData))]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class TaxonomiesFilterData : AppData.Tridion2011.SubjectRelatedListFilterData {
+    public class TaxonomiesFilterData : AppData.Tridion.SubjectRelatedListFilterData {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToRepositoryLocalObjectData[] ForItemsField;
+        private AppData.Tridion.LinkToRepositoryLocalObjectData[] ForItemsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<bool> UseForNavigationField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToRepositoryLocalObjectData[] ForItems {
+        public AppData.Tridion.LinkToRepositoryLocalObjectData[] ForItems {
             get {
                 return this.ForItemsField;
             }
@@ -329,13 +42,13 @@ namespace AppData.Tridion2011 {
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class TaxonomiesOwlFilterData : AppData.Tridion2011.TaxonomiesFilterData {
+    public class TaxonomiesOwlFilterData : AppData.Tridion.TaxonomiesFilterData {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToCategoryData[] RootCategoriesField;
+        private AppData.Tridion.LinkToCategoryData[] RootCategoriesField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToCategoryData[] RootCategories {
+        public AppData.Tridion.LinkToCategoryData[] RootCategories {
             get {
                 return this.RootCategoriesField;
             }
@@ -351,16 +64,16 @@ namespace AppData.Tridion2011 {
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class BluePrintChainFilterData : AppData.Tridion2011.SubjectRelatedListFilterData {
+    public class BluePrintChainFilterData : AppData.Tridion.SubjectRelatedListFilterData {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.BluePrintChainDirection DirectionField;
+        private AppData.Tridion.BluePrintChainDirection DirectionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<bool> IncludeWebDavUrlColumnField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.BluePrintChainDirection Direction {
+        public AppData.Tridion.BluePrintChainDirection Direction {
             get {
                 return this.DirectionField;
             }
@@ -389,7 +102,7 @@ namespace AppData.Tridion2011 {
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class ContainingBundlesFilterData : AppData.Tridion2011.SubjectRelatedListFilterData {
+    public class ContainingBundlesFilterData : AppData.Tridion.SubjectRelatedListFilterData {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool IncludeBundleTypeColumnsField;
@@ -459,13 +172,13 @@ namespace AppData.Tridion2011 {
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class ComponentTemplatesFilterData : AppData.Tridion2011.SubjectRelatedListFilterData {
+    public class ComponentTemplatesFilterData : AppData.Tridion.SubjectRelatedListFilterData {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<bool> AllowedOnPageField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToRepositoryLocalObjectData[] RelatedToField;
+        private AppData.Tridion.LinkToRepositoryLocalObjectData[] RelatedToField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public System.Nullable<bool> AllowedOnPage {
@@ -481,7 +194,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToRepositoryLocalObjectData[] RelatedTo {
+        public AppData.Tridion.LinkToRepositoryLocalObjectData[] RelatedTo {
             get {
                 return this.RelatedToField;
             }
@@ -494,48 +207,48 @@ namespace AppData.Tridion2011 {
         }
     }
     [System.Runtime.Serialization.DataContractAttribute(Name="SystemWideListFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TrusteesFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessDefinitionsFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishedItemsFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.UsersFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.GroupsFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.RepositoriesFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublicationsFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.MultimediaTypesFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TargetTypesFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublicationTargetsFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkflowManagerFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ApprovalStatusesFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.UserWorkItemsFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessDefinitionAssociationsFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessesFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityInstancesFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.BatchesFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkflowTypesFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.RepositoryLocalObjectsFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.BluePrintParentsFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.BluePrintNodesFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.BluePrintFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishingListFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishTransactionsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TrusteesFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessDefinitionsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublishedItemsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.UsersFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.GroupsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.RepositoriesFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublicationsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.MultimediaTypesFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TargetTypesFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublicationTargetsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.WorkflowManagerFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ApprovalStatusesFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.UserWorkItemsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessDefinitionAssociationsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessesFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ActivityInstancesFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.BatchesFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.WorkflowTypesFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.RepositoryLocalObjectsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.BluePrintParentsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.BluePrintNodesFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.BluePrintFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublishingListFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublishTransactionsFilterData))]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class SystemWideListFilterData : AppData.Tridion2011.StronglyTypedFilterData {
+    public class SystemWideListFilterData : AppData.Tridion.StronglyTypedFilterData {
     }
     [System.Runtime.Serialization.DataContractAttribute(Name="TrusteesFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.UsersFilterData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.GroupsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.UsersFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.GroupsFilterData))]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class TrusteesFilterData : AppData.Tridion2011.SystemWideListFilterData {
+    public class TrusteesFilterData : AppData.Tridion.SystemWideListFilterData {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<bool> IsPredefinedField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<AppData.Tridion2011.ItemType> ItemTypeField;
+        private System.Nullable<AppData.Tridion.ItemType> ItemTypeField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public System.Nullable<bool> IsPredefined {
@@ -551,7 +264,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public System.Nullable<AppData.Tridion2011.ItemType> ItemType {
+        public System.Nullable<AppData.Tridion.ItemType> ItemType {
             get {
                 return this.ItemTypeField;
             }
@@ -567,13 +280,13 @@ namespace AppData.Tridion2011 {
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class GroupsFilterData : AppData.Tridion2011.TrusteesFilterData {
+    public class GroupsFilterData : AppData.Tridion.TrusteesFilterData {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToRepositoryData ForRepositoryField;
+        private AppData.Tridion.LinkToRepositoryData ForRepositoryField;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToRepositoryData ForRepository {
+        public AppData.Tridion.LinkToRepositoryData ForRepository {
             get {
                 return this.ForRepositoryField;
             }
@@ -586,11 +299,11 @@ namespace AppData.Tridion2011 {
         }
     }
     [System.Runtime.Serialization.DataContractAttribute(Name="RepositoriesFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublicationsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublicationsFilterData))]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class RepositoriesFilterData : AppData.Tridion2011.SystemWideListFilterData {
+    public class RepositoriesFilterData : AppData.Tridion.SystemWideListFilterData {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<bool> IncludeWebDavUrlColumnField;
@@ -628,7 +341,7 @@ namespace AppData.Tridion2011 {
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class PublicationsFilterData : AppData.Tridion2011.RepositoriesFilterData {
+    public class PublicationsFilterData : AppData.Tridion.RepositoriesFilterData {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string PublicationTypeNameField;

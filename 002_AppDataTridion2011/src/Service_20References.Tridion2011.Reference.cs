@@ -1,9 +1,9 @@
-namespace AppData.Tridion2011 {
+namespace AppData.Tridion {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="ServiceFault")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.CoreServiceFault))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.CoreServiceFault))]
     [System.SerializableAttribute()]
     public class ServiceFault : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
@@ -20,7 +20,7 @@ namespace AppData.Tridion2011 {
         private string ExceptionNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.MessageList MessagesField;
+        private AppData.Tridion.MessageList MessagesField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -72,7 +72,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.MessageList Messages {
+        public AppData.Tridion.MessageList Messages {
             get {
                 return this.MessagesField;
             }
@@ -106,57 +106,57 @@ namespace AppData.Tridion2011 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="CoreServiceFault")]
     [System.SerializableAttribute()]
-    public class CoreServiceFault : AppData.Tridion2011.ServiceFault {
+    public class CoreServiceFault : AppData.Tridion.ServiceFault {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="IdentifiableObjectData")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityDefinitionData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityHistoryData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityInstanceData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.BluePrintNodeData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.CategoryData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ComponentData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ComponentTemplateData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.FolderData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.KeywordData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.MultimediaTypeData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.OrganizationalItemData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PageData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PageTemplateData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessDefinitionAssociationData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessDefinitionData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessHistoryData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessInstanceData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublicationData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublicationTargetData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishingTargetData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishTransactionData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ApprovalStatusData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.BatchData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.RegisteredTypeData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkflowTypeData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.GroupData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.RepositoryData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.RepositoryLocalObjectData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.SchemaData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.StructureGroupData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.SystemWideObjectData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TargetGroupData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TargetTypeData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TemplateData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TemplateBuildingBlockData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TridionActivityDefinitionData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TridionProcessDefinitionData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TrusteeData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.UserData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.VersionedItemData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.VirtualFolderData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkflowObjectData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkItemData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ActivityData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ActivityDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ActivityHistoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ActivityInstanceData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.BluePrintNodeData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.CategoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ComponentData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ComponentTemplateData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.FolderData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.KeywordData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.MultimediaTypeData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.OrganizationalItemData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PageData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PageTemplateData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessDefinitionAssociationData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessHistoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessInstanceData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublicationData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublicationTargetData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublishingTargetData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublishTransactionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ApprovalStatusData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.BatchData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.RegisteredTypeData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.WorkflowTypeData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.GroupData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.RepositoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.RepositoryLocalObjectData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.SchemaData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.StructureGroupData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.SystemWideObjectData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TargetGroupData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TargetTypeData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TemplateData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TemplateBuildingBlockData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TridionActivityDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TridionProcessDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TrusteeData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.UserData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.VersionedItemData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.VirtualFolderData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.WorkflowObjectData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.WorkItemData))]
     [System.SerializableAttribute()]
     public class IdentifiableObjectData : System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
@@ -164,7 +164,7 @@ namespace AppData.Tridion2011 {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.AllowedActions AllowedActionsField;
+        private AppData.Tridion.AllowedActions AllowedActionsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string IdField;
@@ -173,13 +173,13 @@ namespace AppData.Tridion2011 {
         private System.Nullable<bool> IsEditableField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.ListInfo ListInfoField;
+        private AppData.Tridion.ListInfo ListInfoField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string TitleField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.BasicVersionInfo VersionInfoField;
+        private AppData.Tridion.BasicVersionInfo VersionInfoField;
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -192,7 +192,7 @@ namespace AppData.Tridion2011 {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.AllowedActions AllowedActions {
+        public AppData.Tridion.AllowedActions AllowedActions {
             get {
                 return this.AllowedActionsField;
             }
@@ -231,7 +231,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.ListInfo ListInfo {
+        public AppData.Tridion.ListInfo ListInfo {
             get {
                 return this.ListInfoField;
             }
@@ -257,7 +257,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.BasicVersionInfo VersionInfo {
+        public AppData.Tridion.BasicVersionInfo VersionInfo {
             get {
                 return this.VersionInfoField;
             }
@@ -359,23 +359,23 @@ namespace AppData.Tridion2011 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="Info")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.BasicVersionInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.BluePrintInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ContainingBundlesListInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.DynamicVersionInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.FullVersionInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ListInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.LimitedVersionInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.LocationInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.LockInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessDefinitionAssociationListInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessInstanceListInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishInfoData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishLocationInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishTransactionListInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WhereUsedListInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkflowInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkItemListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.BasicVersionInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.BluePrintInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ContainingBundlesListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.DynamicVersionInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.FullVersionInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.LimitedVersionInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.LocationInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.LockInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessDefinitionAssociationListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessInstanceListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublishInfoData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublishLocationInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublishTransactionListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.WhereUsedListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.WorkflowInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.WorkItemListInfo))]
     [System.SerializableAttribute()]
     public class Info : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
@@ -405,23 +405,23 @@ namespace AppData.Tridion2011 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="ListInfo")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ContainingBundlesListInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessDefinitionAssociationListInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessInstanceListInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PublishTransactionListInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WhereUsedListInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkItemListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ContainingBundlesListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessDefinitionAssociationListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessInstanceListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PublishTransactionListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.WhereUsedListInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.WorkItemListInfo))]
     [System.SerializableAttribute()]
-    public class ListInfo : AppData.Tridion2011.Info {
+    public class ListInfo : AppData.Tridion.Info {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="BasicVersionInfo")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.FullVersionInfo))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.LimitedVersionInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.FullVersionInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.LimitedVersionInfo))]
     [System.SerializableAttribute()]
-    public class BasicVersionInfo : AppData.Tridion2011.Info {
+    public class BasicVersionInfo : AppData.Tridion.Info {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<System.DateTime> CreationDateField;
@@ -459,46 +459,46 @@ namespace AppData.Tridion2011 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="RepositoryLocalObjectData")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.CategoryData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ComponentData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ComponentTemplateData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.FolderData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.KeywordData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.OrganizationalItemData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PageData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.PageTemplateData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessDefinitionData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.SchemaData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.StructureGroupData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TargetGroupData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TemplateBuildingBlockData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TemplateData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TridionProcessDefinitionData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.VersionedItemData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.VirtualFolderData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.CategoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ComponentData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ComponentTemplateData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.FolderData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.KeywordData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.OrganizationalItemData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PageData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.PageTemplateData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.SchemaData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.StructureGroupData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TargetGroupData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TemplateBuildingBlockData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TemplateData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TridionProcessDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.VersionedItemData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.VirtualFolderData))]
     [System.SerializableAttribute()]
-    public class RepositoryLocalObjectData : AppData.Tridion2011.IdentifiableObjectData {
+    public class RepositoryLocalObjectData : AppData.Tridion.IdentifiableObjectData {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.BluePrintInfo BluePrintInfoField;
+        private AppData.Tridion.BluePrintInfo BluePrintInfoField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<bool> IsPublishedInContextField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LocationInfo LocationInfoField;
+        private AppData.Tridion.LocationInfo LocationInfoField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string MetadataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToSchemaData MetadataSchemaField;
+        private AppData.Tridion.LinkToSchemaData MetadataSchemaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LockInfo LockInfoField;
+        private AppData.Tridion.LockInfo LockInfoField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.BluePrintInfo BluePrintInfo {
+        public AppData.Tridion.BluePrintInfo BluePrintInfo {
             get {
                 return this.BluePrintInfoField;
             }
@@ -524,7 +524,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LocationInfo LocationInfo {
+        public AppData.Tridion.LocationInfo LocationInfo {
             get {
                 return this.LocationInfoField;
             }
@@ -550,7 +550,7 @@ namespace AppData.Tridion2011 {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToSchemaData MetadataSchema {
+        public AppData.Tridion.LinkToSchemaData MetadataSchema {
             get {
                 return this.MetadataSchemaField;
             }
@@ -563,7 +563,7 @@ namespace AppData.Tridion2011 {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
-        public AppData.Tridion2011.LockInfo LockInfo {
+        public AppData.Tridion.LockInfo LockInfo {
             get {
                 return this.LockInfoField;
             }
@@ -579,18 +579,18 @@ namespace AppData.Tridion2011 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="ProcessDefinitionData")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TridionProcessDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TridionProcessDefinitionData))]
     [System.SerializableAttribute()]
-    public class ProcessDefinitionData : AppData.Tridion2011.RepositoryLocalObjectData {
+    public class ProcessDefinitionData : AppData.Tridion.RepositoryLocalObjectData {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.ActivityDefinitionData[] ActivityDefinitionsField;
+        private AppData.Tridion.ActivityDefinitionData[] ActivityDefinitionsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<bool> StoreSnapshotField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.ActivityDefinitionData[] ActivityDefinitions {
+        public AppData.Tridion.ActivityDefinitionData[] ActivityDefinitions {
             get {
                 return this.ActivityDefinitionsField;
             }
@@ -619,23 +619,23 @@ namespace AppData.Tridion2011 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.sdltridion.com/ContentManager/R6", Name="WorkflowObjectData")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityDefinitionData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityHistoryData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ActivityInstanceData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessHistoryData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.ProcessInstanceData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.TridionActivityDefinitionData))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion2011.WorkItemData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ActivityData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ActivityDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ActivityHistoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ActivityInstanceData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessHistoryData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.ProcessInstanceData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.TridionActivityDefinitionData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AppData.Tridion.WorkItemData))]
     [System.SerializableAttribute()]
-    public class WorkflowObjectData : AppData.Tridion2011.IdentifiableObjectData {
+    public class WorkflowObjectData : AppData.Tridion.IdentifiableObjectData {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AppData.Tridion2011.LinkToRepositoryData ContextRepositoryField;
+        private AppData.Tridion.LinkToRepositoryData ContextRepositoryField;
 
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public AppData.Tridion2011.LinkToRepositoryData ContextRepository {
+        public AppData.Tridion.LinkToRepositoryData ContextRepository {
             get {
                 return this.ContextRepositoryField;
             }

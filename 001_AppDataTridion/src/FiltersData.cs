@@ -1,0 +1,121 @@
+namespace AppData.Tridion {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ApprovalStatusesFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class ApprovalStatusesFilterData : WorkflowManagerFilterData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GroupMembersFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class GroupMembersFilterData : SubjectRelatedListFilterData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ItemsFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(OrganizationalItemItemsFilterData))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RepositoryItemsFilterData))]
+    public class ItemsFilterData : SubjectRelatedListFilterData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OrganizationalItemAncestorsFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class OrganizationalItemAncestorsFilterData : SubjectRelatedListFilterData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PathToCategoryFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class PathToCategoryFilterData : SubjectRelatedListFilterData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MultimediaTypesFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class MultimediaTypesFilterData : SystemWideListFilterData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PublicationTargetsFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class PublicationTargetsFilterData : SystemWideListFilterData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UsersFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class UsersFilterData : TrusteesFilterData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UsingItemsFilterData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class UsingItemsFilterData : WhereUsedFilterData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DirectoryUsersFilter", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class DirectoryUsersFilter : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+        
+        [System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
+                do {
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
+                }
+                while ((object)current != (object)expected);
+            }
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
+                do {
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
+                }
+                while ((object)current != (object)expected);
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,107 @@
+namespace AppData.Tridion {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ActivityData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ActivityHistoryData))]
+    public class ActivityData : WorkflowObjectData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ActivityDefinitionData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TridionActivityDefinitionData))]
+    public class ActivityDefinitionData : WorkflowObjectData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ActivityInstanceData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class ActivityInstanceData : WorkflowObjectData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProcessData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class ProcessData : WorkflowObjectData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProcessHistoryData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class ProcessHistoryData : WorkflowObjectData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProcessInstanceData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class ProcessInstanceData : WorkflowObjectData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WorkItemData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class WorkItemData : WorkflowObjectData {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ActivityFinishData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
+    [System.SerializableAttribute()]
+    public class ActivityFinishData : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+        
+        [System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
+                do {
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
+                }
+                while ((object)current != (object)expected);
+            }
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler expected;
+                do {
+                    expected = current;
+                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
+                }
+                while ((object)current != (object)expected);
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
