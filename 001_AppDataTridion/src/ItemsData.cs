@@ -7,6 +7,54 @@ namespace AppData.Tridion {
     [System.Runtime.Serialization.DataContractAttribute(Name="PublishTransactionData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
     [System.SerializableAttribute()]
     public class PublishTransactionData : SystemWideObjectData {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private LinkToIdentifiableObjectData[] ItemsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private LinkToPublicationTargetData PublicationTargetField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<PublishPriority> PriorityField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public LinkToIdentifiableObjectData[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ItemsField, value) != true)) {
+                    this.ItemsField = value;
+                    this.RaisePropertyChanged("Items");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public LinkToPublicationTargetData PublicationTarget {
+            get {
+                return this.PublicationTargetField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PublicationTargetField, value) != true)) {
+                    this.PublicationTargetField = value;
+                    this.RaisePropertyChanged("PublicationTarget");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public System.Nullable<PublishPriority> Priority {
+            get {
+                return this.PriorityField;
+            }
+            set {
+                if ((this.PriorityField.Equals(value) != true)) {
+                    this.PriorityField = value;
+                    this.RaisePropertyChanged("Priority");
+                }
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -27,6 +75,9 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -36,6 +87,19 @@ namespace AppData.Tridion {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
             }
         }
         
@@ -132,6 +196,12 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ApplicationIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private byte[] DataField;
+        
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -141,6 +211,32 @@ namespace AppData.Tridion {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string ApplicationId {
+            get {
+                return this.ApplicationIdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ApplicationIdField, value) != true)) {
+                    this.ApplicationIdField = value;
+                    this.RaisePropertyChanged("ApplicationId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public byte[] Data {
+            get {
+                return this.DataField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataField, value) != true)) {
+                    this.DataField = value;
+                    this.RaisePropertyChanged("Data");
+                }
             }
         }
         
@@ -288,6 +384,9 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FilePathField;
+        
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -297,6 +396,19 @@ namespace AppData.Tridion {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string FilePath {
+            get {
+                return this.FilePathField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FilePathField, value) != true)) {
+                    this.FilePathField = value;
+                    this.RaisePropertyChanged("FilePath");
+                }
             }
         }
         
@@ -392,6 +504,9 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private LinkToKeywordData[] KeywordsField;
+        
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -401,6 +516,19 @@ namespace AppData.Tridion {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public LinkToKeywordData[] Keywords {
+            get {
+                return this.KeywordsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.KeywordsField, value) != true)) {
+                    this.KeywordsField = value;
+                    this.RaisePropertyChanged("Keywords");
+                }
             }
         }
         
@@ -652,6 +780,9 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -661,6 +792,19 @@ namespace AppData.Tridion {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
             }
         }
         
@@ -704,6 +848,12 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -713,6 +863,32 @@ namespace AppData.Tridion {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public int Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
             }
         }
         
@@ -756,6 +932,12 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TitleField;
+        
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -765,6 +947,32 @@ namespace AppData.Tridion {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdField, value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TitleField, value) != true)) {
+                    this.TitleField = value;
+                    this.RaisePropertyChanged("Title");
+                }
             }
         }
         
@@ -964,6 +1172,9 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private byte[] ContentField;
+        
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -973,6 +1184,19 @@ namespace AppData.Tridion {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public byte[] Content {
+            get {
+                return this.ContentField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContentField, value) != true)) {
+                    this.ContentField = value;
+                    this.RaisePropertyChanged("Content");
+                }
             }
         }
         
@@ -1016,6 +1240,9 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private LinkToIdentifiableObjectData ItemField;
+        
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -1025,6 +1252,19 @@ namespace AppData.Tridion {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public LinkToIdentifiableObjectData Item {
+            get {
+                return this.ItemField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ItemField, value) != true)) {
+                    this.ItemField = value;
+                    this.RaisePropertyChanged("Item");
+                }
             }
         }
         
@@ -1068,6 +1308,15 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NamespaceUriField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string RootElementNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string[] FieldsField;
+        
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -1077,6 +1326,45 @@ namespace AppData.Tridion {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string NamespaceUri {
+            get {
+                return this.NamespaceUriField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NamespaceUriField, value) != true)) {
+                    this.NamespaceUriField = value;
+                    this.RaisePropertyChanged("NamespaceUri");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string RootElementName {
+            get {
+                return this.RootElementNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RootElementNameField, value) != true)) {
+                    this.RootElementNameField = value;
+                    this.RaisePropertyChanged("RootElementName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string[] Fields {
+            get {
+                return this.FieldsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FieldsField, value) != true)) {
+                    this.FieldsField = value;
+                    this.RaisePropertyChanged("Fields");
+                }
             }
         }
         
@@ -1120,6 +1408,9 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -1129,6 +1420,19 @@ namespace AppData.Tridion {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
             }
         }
         

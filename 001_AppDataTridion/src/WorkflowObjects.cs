@@ -23,6 +23,54 @@ namespace AppData.Tridion {
     [System.Runtime.Serialization.DataContractAttribute(Name="ActivityInstanceData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
     [System.SerializableAttribute()]
     public class ActivityInstanceData : WorkflowObjectData {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<ActivityState> ActivityStateField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private LinkToTrusteeData AssigneeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FinishMessageField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public System.Nullable<ActivityState> ActivityState {
+            get {
+                return this.ActivityStateField;
+            }
+            set {
+                if ((this.ActivityStateField.Equals(value) != true)) {
+                    this.ActivityStateField = value;
+                    this.RaisePropertyChanged("ActivityState");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public LinkToTrusteeData Assignee {
+            get {
+                return this.AssigneeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AssigneeField, value) != true)) {
+                    this.AssigneeField = value;
+                    this.RaisePropertyChanged("Assignee");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string FinishMessage {
+            get {
+                return this.FinishMessageField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FinishMessageField, value) != true)) {
+                    this.FinishMessageField = value;
+                    this.RaisePropertyChanged("FinishMessage");
+                }
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -37,6 +85,22 @@ namespace AppData.Tridion {
     [System.Runtime.Serialization.DataContractAttribute(Name="ProcessHistoryData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
     [System.SerializableAttribute()]
     public class ProcessHistoryData : WorkflowObjectData {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private LinkToApprovalStatusData ApprovalStatusField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public LinkToApprovalStatusData ApprovalStatus {
+            get {
+                return this.ApprovalStatusField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ApprovalStatusField, value) != true)) {
+                    this.ApprovalStatusField = value;
+                    this.RaisePropertyChanged("ApprovalStatus");
+                }
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -51,6 +115,22 @@ namespace AppData.Tridion {
     [System.Runtime.Serialization.DataContractAttribute(Name="WorkItemData", Namespace="http://www.sdltridion.com/ContentManager/R6")]
     [System.SerializableAttribute()]
     public class WorkItemData : WorkflowObjectData {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private LinkToIdentifiableObjectData SubjectField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public LinkToIdentifiableObjectData Subject {
+            get {
+                return this.SubjectField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SubjectField, value) != true)) {
+                    this.SubjectField = value;
+                    this.RaisePropertyChanged("Subject");
+                }
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -62,6 +142,9 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MessageField;
+        
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -71,6 +154,19 @@ namespace AppData.Tridion {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string Message {
+            get {
+                return this.MessageField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MessageField, value) != true)) {
+                    this.MessageField = value;
+                    this.RaisePropertyChanged("Message");
+                }
             }
         }
         
