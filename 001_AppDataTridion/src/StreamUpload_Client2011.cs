@@ -83,4 +83,36 @@ namespace AppData.Tridion {
             return base.Channel.UploadBinaryByteArray(fileName, data);
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class StreamDownloadClient : System.ServiceModel.ClientBase<IStreamDownload>, IStreamDownload {
+        
+        public StreamDownloadClient() {
+        }
+        
+        public StreamDownloadClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public StreamDownloadClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public StreamDownloadClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public StreamDownloadClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public System.IO.Stream DownloadBinaryContent(string itemId) {
+            return base.Channel.DownloadBinaryContent(itemId);
+        }
+        
+        public System.IO.Stream DownloadRenderedBinary(string path) {
+            return base.Channel.DownloadRenderedBinary(path);
+        }
+    }
 }

@@ -3,40 +3,46 @@
 namespace CoreServiceStandIn {
     using System;
     using System.Configuration;
+    using System.Linq;
     using System.ServiceModel;
     using System.ServiceModel.Channels;
     using AppData.Tridion;
 
     public static class StandInHost {
 
-        // Opens the endpoints of one StandInService on localhost; the caller closes the hosts.
-        public static ServiceHost[] Open(int httpPort, int tcpPort, int tcp2010Port, int streamPort) {
+        // The endpoints, in the order of their ports. Mono's listeners serve one endpoint a port reliably
+        // (net.tcp takes a port to itself, and streamed HTTP endpoints sharing a port hung), so each has its own.
+        public static readonly Type[] Contracts = {
+            typeof(ICoreService), typeof(ICoreService2010), typeof(ISessionAwareCoreService), typeof(ISessionAwareCoreService2010),
+            typeof(IStreamUpload), typeof(IStreamDownload), typeof(IStreamUpload2010), typeof(IStreamDownload2010)
+        };
+
+        public static string Path(Type contract) {
+            return (contract.Name.EndsWith("2010") ? "2010/" : "2011/") + contract.Name.Replace("2010", "");
+        }
+
+        public static Binding Binding(Type contract) {
+            if (contract.Name.StartsWith("ISessionAware")) return new NetTcpBinding(SecurityMode.None);
+            return new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, TransferMode = contract.Name.StartsWith("IStream") ? TransferMode.Streamed : TransferMode.Buffered };
+        }
+
+        // Opens the endpoints of one StandInService on localhost, one a port; the caller closes the hosts.
+        public static ServiceHost[] Open(int[] ports) {
             StandInService service = new StandInService();
-            ServiceHost core = new ServiceHost(service, new Uri("http://localhost:" + httpPort + "/"), new Uri("net.tcp://localhost:" + tcpPort + "/"));
-            core.AddServiceEndpoint(typeof(ICoreService), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "2011/basic");
-            core.AddServiceEndpoint(typeof(ICoreService2010), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "2010/basic");
-            core.AddServiceEndpoint(typeof(ISessionAwareCoreService), new NetTcpBinding(SecurityMode.None), "2011/netTcp");
-            // Mono's net.tcp listener takes a port to itself: the 2010 session-aware endpoint has a host of its own.
-            ServiceHost session2010 = new ServiceHost(service, new Uri("net.tcp://localhost:" + tcp2010Port + "/"));
-            session2010.AddServiceEndpoint(typeof(ISessionAwareCoreService2010), new NetTcpBinding(SecurityMode.None), "2010/netTcp");
-            ServiceHost streams = new ServiceHost(service, new Uri("http://localhost:" + streamPort + "/"));
-            Binding streamed = new BasicHttpBinding { TransferMode = TransferMode.Streamed, MaxReceivedMessageSize = int.MaxValue };
-            streams.AddServiceEndpoint(typeof(IStreamUpload), streamed, "2011/streamUpload");
-            streams.AddServiceEndpoint(typeof(IStreamDownload), streamed, "2011/streamDownload");
-            streams.AddServiceEndpoint(typeof(IStreamUpload2010), streamed, "2010/streamUpload");
-            streams.AddServiceEndpoint(typeof(IStreamDownload2010), streamed, "2010/streamDownload");
-            ServiceHost[] hosts = { core, session2010, streams };
-            foreach (ServiceHost host in hosts) host.Open();
+            ServiceHost[] hosts = Contracts.Select((contract, i) => {
+                Binding binding = Binding(contract);
+                ServiceHost host = new ServiceHost(service, new Uri(binding.Scheme + "://localhost:" + ports[i] + "/"));
+                host.AddServiceEndpoint(contract, binding, Path(contract));
+                host.Open();
+                return host;
+            }).ToArray();
             return hosts;
         }
 
         public static void Main(string[] args) {
-            Func<int, string, int> port = (i, key) => int.Parse(args.Length > i ? args[i] : ConfigurationManager.AppSettings[key]);
-            ServiceHost[] hosts = Open(port(0, "httpPort"), port(1, "tcpPort"), port(2, "tcp2010Port"), port(3, "streamPort"));
-            foreach (ServiceHost host in hosts) {
-                foreach (System.ServiceModel.Description.ServiceEndpoint endpoint in host.Description.Endpoints) {
-                    Console.WriteLine(endpoint.Contract.ConfigurationName + " " + endpoint.Address.Uri);
-                }
+            string[] ports = args.Length > 0 ? args : ConfigurationManager.AppSettings["ports"].Split(' ');
+            foreach (ServiceHost host in Open(ports.Select(int.Parse).ToArray())) {
+                Console.WriteLine(host.Description.Endpoints[0].Contract.ConfigurationName + " " + host.Description.Endpoints[0].Address.Uri);
             }
             Console.WriteLine("Core Service stand-in running; stop it with Ctrl+C.");
             System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);

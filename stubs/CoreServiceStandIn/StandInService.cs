@@ -24,6 +24,7 @@ namespace CoreServiceStandIn {
         readonly Dictionary<string, List<IdentifiableObjectData>> versions = new Dictionary<string, List<IdentifiableObjectData>>();
         readonly Dictionary<string, IdentifiableObjectData> checkedOut = new Dictionary<string, IdentifiableObjectData>();
         readonly Dictionary<string, string> sessionUsers = new Dictionary<string, string>();
+        readonly Dictionary<string, int> sessionTimeouts = new Dictionary<string, int>();
         readonly HashSet<string> endedSessions = new HashSet<string>();
         readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]>();
         int lastNumber;
@@ -404,7 +405,10 @@ namespace CoreServiceStandIn {
         }
 
         public void SetSessionTransactionTimeout(int transactionTimeout) {
-            Run(() => { if (transactionTimeout < 0) throw Fault("A transaction timeout cannot be negative."); });
+            Run(() => {
+                if (transactionTimeout < 0) throw Fault("A transaction timeout cannot be negative.");
+                sessionTimeouts[SessionId] = transactionTimeout;
+            });
         }
 
         public void TerminateSession() {
