@@ -95,7 +95,7 @@ namespace CoreServiceStandIn {
         // ICoreService: identity
 
         public string GetApiVersion() {
-            return OperationContext.Current.IncomingMessageHeaders.Action.Split('/')[5];
+            return Run(() => OperationContext.Current.IncomingMessageHeaders.Action.Split('/')[5]);
         }
 
         public UserData GetCurrentUser() {
