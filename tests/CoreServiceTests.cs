@@ -83,6 +83,7 @@ namespace AppData.Tridion.Tests {
         public void RefusedCallsReachTheCallerAsCoreServiceFaults() {
             FaultException<CoreServiceFault> fault = Assert.Throws<FaultException<CoreServiceFault>>(() => client.Read("tcm:0-999-16", null));
             Assert.Equal("Item tcm:0-999-16 does not exist.", fault.Detail.Messages.Single());
+            Assert.Throws<FaultException<CoreServiceFault>>(() => client.GetTcmUri("tcm", null, null));
             FolderData folder = (FolderData)client.Create(New<FolderData>(client, ItemType.Folder, null, "Content"), null);
             ComponentData component = New<ComponentData>(client, ItemType.Component, folder.Id, "News");
             component.Schema = new LinkToSchemaData { IdRef = Schema(client, folder.Id).Id };

@@ -42,11 +42,16 @@ namespace CoreServiceStandIn {
             }
         }
 
-        // Every operation runs through here: one lock over the held state, and the session's state checked.
+        // Every operation runs through here: one lock over the held state, the session's state checked,
+        // and whatever the operation cannot carry out answered as a CoreServiceFault.
         T Run<T>(Func<T> operation) {
             lock (items) {
                 if (endedSessions.Contains(SessionId ?? "")) throw Fault("The session has been terminated.");
-                return operation();
+                try {
+                    return operation();
+                } catch (Exception e) when (!(e is FaultException)) {
+                    throw Fault(e.Message);
+                }
             }
         }
 
@@ -109,9 +114,11 @@ namespace CoreServiceStandIn {
         }
 
         public string GetTcmUri(string baseUri, string contextRepositoryUri, uint? version) {
-            string[] parts = baseUri.Substring(4).Split('-');
-            if (contextRepositoryUri != null) parts[0] = contextRepositoryUri.Substring(4).Split('-')[1];
-            return "tcm:" + string.Join("-", parts.Take(3)) + (version.HasValue ? "-v" + version : "");
+            return Run(() => {
+                string[] parts = baseUri.Substring(4).Split('-');
+                if (contextRepositoryUri != null) parts[0] = contextRepositoryUri.Substring(4).Split('-')[1];
+                return "tcm:" + string.Join("-", parts.Take(3)) + (version.HasValue ? "-v" + version : "");
+            });
         }
 
         // ICoreService: read items
@@ -162,10 +169,10 @@ namespace CoreServiceStandIn {
         }
 
         public XElement ConvertSchemaFieldsToXsd(SchemaFieldsData schemaFieldsData) {
-            return new XElement(Xs + "schema", new XAttribute("targetNamespace", schemaFieldsData.NamespaceUri), new XAttribute("elementFormDefault", "qualified"),
+            return Run(() => new XElement(Xs + "schema", new XAttribute("targetNamespace", schemaFieldsData.NamespaceUri), new XAttribute("elementFormDefault", "qualified"),
                 new XElement(Xs + "element", new XAttribute("name", schemaFieldsData.RootElementName),
                     new XElement(Xs + "complexType", new XElement(Xs + "sequence",
-                        (schemaFieldsData.Fields ?? new string[0]).Select(field => new XElement(Xs + "element", new XAttribute("name", field), new XAttribute("type", "xs:string"), new XAttribute("minOccurs", "0")))))));
+                        (schemaFieldsData.Fields ?? new string[0]).Select(field => new XElement(Xs + "element", new XAttribute("name", field), new XAttribute("type", "xs:string"), new XAttribute("minOccurs", "0"))))))));
         }
 
         // ICoreService: write items
