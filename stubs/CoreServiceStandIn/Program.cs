@@ -29,14 +29,13 @@ namespace CoreServiceStandIn {
         // Opens the endpoints of one StandInService on localhost, one a port; the caller closes the hosts.
         public static ServiceHost[] Open(int[] ports) {
             StandInService service = new StandInService();
-            ServiceHost[] hosts = Contracts.Select((contract, i) => {
+            return Contracts.Select((contract, i) => {
                 Binding binding = Binding(contract);
                 ServiceHost host = new ServiceHost(service, new Uri(binding.Scheme + "://localhost:" + ports[i] + "/"));
                 host.AddServiceEndpoint(contract, binding, Path(contract));
                 host.Open();
                 return host;
             }).ToArray();
-            return hosts;
         }
 
         public static void Main(string[] args) {

@@ -83,6 +83,10 @@ namespace CoreServiceStandIn {
             return local == null || local.LocationInfo == null || local.LocationInfo.OrganizationalItem == null ? null : local.LocationInfo.OrganizationalItem.IdRef;
         }
 
+        LocationInfo In(string containerId) {
+            return new LocationInfo { OrganizationalItem = Link<LinkToOrganizationalItemData>(Held<OrganizationalItemData>(containerId)) };
+        }
+
         static ItemType TypeOf(IdentifiableObjectData item) {
             ItemType type;
             return Enum.TryParse(item.GetType().Name.Replace("Data", ""), out type) ? type : ItemType.None;
@@ -138,7 +142,7 @@ namespace CoreServiceStandIn {
                 IdentifiableObjectData data = (IdentifiableObjectData)Activator.CreateInstance(type);
                 data.Id = NewId;
                 if (containerId != null) {
-                    ((RepositoryLocalObjectData)data).LocationInfo = new LocationInfo { OrganizationalItem = Link<LinkToOrganizationalItemData>(Held<OrganizationalItemData>(containerId)) };
+                    ((RepositoryLocalObjectData)data).LocationInfo = In(containerId);
                 }
                 return data;
             });
@@ -214,26 +218,27 @@ namespace CoreServiceStandIn {
 
         public void DeleteTaxonomyNode(string id, DeleteTaxonomyNodeMode deleteTaxonomyNodeMode) {
             Run(() => {
-                if (!(Held<RepositoryLocalObjectData>(id) is KeywordData || items[id] is CategoryData)) throw Fault("Item " + id + " is not a taxonomy node.");
+                IdentifiableObjectData node = Held<IdentifiableObjectData>(id);
+                if (!(node is KeywordData || node is CategoryData)) throw Fault("Item " + id + " is not a taxonomy node.");
+                Delete(id);
             });
-            Delete(id);
         }
 
         public RepositoryLocalObjectData Copy(string id, string destinationId, bool makeUnique, ReadOptions readBackOptions) {
-            RepositoryLocalObjectData copy = Run(() => Copy<RepositoryLocalObjectData>(id));
-            copy.LocationInfo = new LocationInfo { OrganizationalItem = new LinkToOrganizationalItemData { IdRef = destinationId } };
-            copy.Title = Run(() => {
+            return Run(() => {
+                RepositoryLocalObjectData copy = Copy<RepositoryLocalObjectData>(id);
+                copy.LocationInfo = In(destinationId);
                 string title = copy.Title;
                 for (int number = 2; makeUnique && items.Values.Any(item => Container(item) == destinationId && item.Title == title); number++) title = copy.Title + " (" + number + ")";
-                return title;
+                copy.Title = title;
+                return (RepositoryLocalObjectData)Create(copy, readBackOptions);
             });
-            return (RepositoryLocalObjectData)Create(copy, readBackOptions);
         }
 
         public RepositoryLocalObjectData Move(string id, string destinationId, ReadOptions readBackOptions) {
             return Run(() => {
                 RepositoryLocalObjectData item = Copy<RepositoryLocalObjectData>(id);
-                item.LocationInfo = new LocationInfo { OrganizationalItem = Link<LinkToOrganizationalItemData>(Held<OrganizationalItemData>(destinationId)) };
+                item.LocationInfo = In(destinationId);
                 return (RepositoryLocalObjectData)Store(item);
             });
         }
@@ -280,10 +285,13 @@ namespace CoreServiceStandIn {
             return Run(() => checkedOut.ContainsKey(id) ? Copy<VersionedItemData>(id) : CheckOut(id, false, readBackOptions));
         }
 
-        VersionedItemData CheckedOut(string id) {
-            VersionedItemData item = Held<VersionedItemData>(id);
-            if (!checkedOut.Remove(id)) throw Fault("Item " + id + " is not checked out.");
-            return item;
+        // Ends a check-out and hands back the item as it was when checked out.
+        IdentifiableObjectData CheckedOut(string id) {
+            Held<VersionedItemData>(id);
+            IdentifiableObjectData before;
+            if (!checkedOut.TryGetValue(id, out before)) throw Fault("Item " + id + " is not checked out.");
+            checkedOut.Remove(id);
+            return before;
         }
 
         VersionedItemData NewVersion(VersionedItemData item, string comment) {
@@ -295,14 +303,15 @@ namespace CoreServiceStandIn {
         }
 
         public VersionedItemData CheckIn(string id, ReadOptions readBackOptions) {
-            return Run(() => NewVersion(CheckedOut(id), null));
+            return Run(() => {
+                CheckedOut(id);
+                return NewVersion(Held<VersionedItemData>(id), null);
+            });
         }
 
         public VersionedItemData UndoCheckOut(string id, bool permanentLock, ReadOptions readBackOptions) {
             return Run(() => {
-                IdentifiableObjectData before = checkedOut.ContainsKey(id) ? checkedOut[id] : null;
-                CheckedOut(id);
-                return (VersionedItemData)Store(before);
+                return (VersionedItemData)Store(CheckedOut(id));
             });
         }
 
@@ -373,9 +382,8 @@ namespace CoreServiceStandIn {
         }
 
         public IdentifiableObjectData[] GetSearchResults(SearchQueryData filter) {
-            StringComparison titleCase = filter.IsTitleCaseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
             return Run(() => items.Values.Where(item =>
-                (filter.Title == null || (item.Title ?? "").IndexOf(filter.Title, titleCase) >= 0) &&
+                (filter.Title == null || (item.Title ?? "").IndexOf(filter.Title, filter.IsTitleCaseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase) >= 0) &&
                 (filter.FullTextQuery == null || ((item.Title ?? "") + " " + ((item as ComponentData)?.Content ?? "")).IndexOf(filter.FullTextQuery, StringComparison.OrdinalIgnoreCase) >= 0) &&
                 (filter.ItemTypes == null || filter.ItemTypes.Contains(TypeOf(item))) &&
                 (filter.SearchIn == null || Container(item) == filter.SearchIn.IdRef))
@@ -453,8 +461,9 @@ namespace CoreServiceStandIn {
 
         // ICoreService: directory users, from the held users named DIRECTORY\user
 
-        IEnumerable<string[]> DirectoryUsers(string directoryServiceName) {
-            return items.Values.OfType<UserData>().Select(user => (user.Title ?? "").Split('\\')).Where(name => name.Length == 2 && (directoryServiceName == null || name[0] == directoryServiceName));
+        IEnumerable<string[]> DirectoryUsers(string directoryServiceName, Func<UserData, bool> included = null) {
+            return items.Values.OfType<UserData>().Where(included ?? (user => true)).Select(user => (user.Title ?? "").Split('\\'))
+                .Where(name => name.Length == 2 && (directoryServiceName == null || name[0] == directoryServiceName));
         }
 
         static DirectoryServiceUser DirectoryUser(string[] name) {
@@ -486,9 +495,8 @@ namespace CoreServiceStandIn {
         }
 
         public DirectoryServiceUser[] GetListDirectoryServiceGroupMembers(string directoryServiceName, string groupDN) {
-            return Run(() => items.Values.OfType<UserData>()
-                .Where(user => (user.GroupMemberships ?? new GroupMembershipData[0]).Any(membership => membership.Group != null && membership.Group.Title == groupDN))
-                .Select(user => user.Title.Split('\\')).Where(name => name.Length == 2 && name[0] == directoryServiceName).Select(DirectoryUser).ToArray());
+            return Run(() => DirectoryUsers(directoryServiceName,
+                user => (user.GroupMemberships ?? new GroupMembershipData[0]).Any(membership => membership.Group != null && membership.Group.Title == groupDN)).Select(DirectoryUser).ToArray());
         }
 
         // ICoreService: classification
