@@ -11,8 +11,14 @@ namespace AppData.Tridion.Tests {
     public sealed class StandIn : IDisposable {
         readonly ServiceHost[] hosts;
 
+        // Test classes run in parallel, and Mono's WCF once failed opening hosts on two threads at once
+        // ("Collection was modified"): hosts open and close one fixture at a time.
+        static readonly object opening = new object();
+
         public StandIn() {
-            hosts = StandInHost.Open(StandInHost.Contracts.Select(contract => FreePort()).ToArray());
+            lock (opening) {
+                hosts = StandInHost.Open(StandInHost.Contracts.Select(contract => FreePort()).ToArray());
+            }
         }
 
         static int FreePort() {
@@ -36,7 +42,9 @@ namespace AppData.Tridion.Tests {
         }
 
         public void Dispose() {
-            foreach (ServiceHost host in hosts) host.Close();
+            lock (opening) {
+                foreach (ServiceHost host in hosts) host.Close();
+            }
         }
     }
 }
