@@ -89,6 +89,9 @@ namespace AppData.Tridion.Tests {
             Assert.Equal(new[] { alpha }, client.GetSearchResults(new SearchQueryData { SearchIn = searchIn, Title = "news", IsTitleCaseSensitive = true }).Select(item => item.Id));
             Assert.Equal(2, client.GetSearchResults(new SearchQueryData { SearchIn = searchIn, FullTextQuery = "markets", ItemTypes = new[] { ItemType.Component } }).Length);
             Assert.Empty(client.GetSearchResults(new SearchQueryData { SearchIn = searchIn, ItemTypes = new[] { ItemType.Page } }));
+            string batch = Create(new BatchData { Title = "Batch" }).Id;
+            Assert.Equal(new[] { batch }, client.GetSearchResults(new SearchQueryData { ItemTypes = new[] { ItemType.Batch } }).Select(item => item.Id));
+            Assert.Empty(client.GetSearchResults(new SearchQueryData { ItemTypes = new[] { ItemType.MultipleOperations } }));
             Assert.Equal(new[] { beta }, client.GetSearchResultsPaged(new SearchQueryData { SearchIn = searchIn, Title = "news" }, 1, 5).Select(item => item.Id));
             XElement xml = client.GetSearchResultsXml(new SearchQueryData { SearchIn = searchIn, FullTextQuery = "sports" });
             Assert.Equal(beta, (string)xml.Elements().Single().Attribute("ID"));

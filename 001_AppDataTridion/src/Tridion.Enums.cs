@@ -100,7 +100,7 @@ namespace AppData.Tridion {
         
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        MultipleOperations = 66048,
+        MultipleOperations = 65600,
         
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute()]

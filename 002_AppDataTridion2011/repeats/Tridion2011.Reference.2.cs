@@ -231,7 +231,7 @@ namespace AppData.Tridion2011 {
         Batch = 66048,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        MultipleOperations = 66048,
+        MultipleOperations = 65600,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         PublishTransaction = 66560,
