@@ -52,6 +52,7 @@ namespace AppData.Tridion
             }
         }
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         /// <summary>
@@ -242,6 +243,7 @@ namespace AppData.Tridion
             }
         }
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         /// <summary>

@@ -48,6 +48,7 @@ namespace AppData.Tridion
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private RegionData RegionField;
 
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -148,6 +149,7 @@ namespace AppData.Tridion
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private ItemType ItemTypeField;
 
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -335,6 +337,7 @@ namespace AppData.Tridion
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string SortExpressionField;
 
+        [field: System.NonSerializedAttribute()]
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]

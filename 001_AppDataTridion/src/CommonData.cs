@@ -187,6 +187,7 @@ namespace AppData.Tridion
             }
         }
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         /// <summary>
@@ -289,6 +290,7 @@ namespace AppData.Tridion
             }
         }
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         /// <summary>

@@ -79,6 +79,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]

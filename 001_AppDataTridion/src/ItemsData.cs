@@ -78,6 +78,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -144,6 +145,7 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -202,6 +204,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private byte[] DataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -280,6 +283,7 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -332,6 +336,7 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -387,6 +392,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string FilePathField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -452,6 +458,7 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -507,6 +514,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private LinkToKeywordData[] KeywordsField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -572,6 +580,7 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -624,6 +633,7 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -676,6 +686,7 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -728,6 +739,7 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -783,6 +795,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -854,6 +867,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -938,6 +952,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string TitleField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -1016,6 +1031,7 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -1068,6 +1084,7 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -1120,6 +1137,7 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -1175,6 +1193,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private byte[] ContentField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -1243,6 +1262,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private LinkToIdentifiableObjectData ItemField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -1317,6 +1337,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string[] FieldsField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
@@ -1411,6 +1432,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]

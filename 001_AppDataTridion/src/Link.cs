@@ -54,6 +54,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string WebDavUrlField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]

@@ -86,6 +86,7 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool IncludeLocationInfoColumnsField;
         
+        [System.NonSerializedAttribute()]
         private System.ComponentModel.PropertyChangedEventHandler PropertyChanged_field;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
