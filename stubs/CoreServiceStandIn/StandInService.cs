@@ -96,6 +96,12 @@ namespace CoreServiceStandIn {
             return (FullVersionInfo)(item.VersionInfo = item.VersionInfo as FullVersionInfo ?? new FullVersionInfo());
         }
 
+        // The entry held under this key, started empty on first use.
+        static TValue Entry<TValue>(Dictionary<string, TValue> map, string key) where TValue : new() {
+            TValue value;
+            return map.TryGetValue(key, out value) ? value : map[key] = new TValue();
+        }
+
         IdentifiableObjectData Store(IdentifiableObjectData item) {
             items[item.Id] = Clone(item);
             return item;
@@ -507,7 +513,7 @@ namespace CoreServiceStandIn {
             return Run(() => {
                 Held<RepositoryLocalObjectData>(id);
                 foreach (string keywordId in add) Held<KeywordData>(keywordId);
-                HashSet<string> held = keywords.ContainsKey(id) ? keywords[id] : keywords[id] = new HashSet<string>();
+                HashSet<string> held = Entry(keywords, id);
                 held.ExceptWith(remove);
                 held.UnionWith(add);
                 return new ClassificationInfoData { Keywords = held.Select(keywordId => Link<LinkToKeywordData>(items[keywordId])).ToArray() };
@@ -596,24 +602,20 @@ namespace CoreServiceStandIn {
 
         readonly Dictionary<string, Dictionary<string, ApplicationData>> applicationData = new Dictionary<string, Dictionary<string, ApplicationData>>();
 
-        Dictionary<string, ApplicationData> ApplicationDataOf(string subjectId) {
-            return applicationData.ContainsKey(subjectId) ? applicationData[subjectId] : applicationData[subjectId] = new Dictionary<string, ApplicationData>();
-        }
-
         public void SaveApplicationData(string subjectId, ApplicationData[] applicationData) {
-            Run(() => { foreach (ApplicationData data in applicationData) ApplicationDataOf(subjectId)[data.ApplicationId] = data; });
+            Run(() => { foreach (ApplicationData data in applicationData) Entry(this.applicationData, subjectId)[data.ApplicationId] = data; });
         }
 
         public ApplicationData ReadApplicationData(string subjectId, string applicationId) {
-            return Run(() => ApplicationDataOf(subjectId).TryGetValue(applicationId, out ApplicationData data) ? data : null);
+            return Run(() => Entry(applicationData, subjectId).TryGetValue(applicationId, out ApplicationData data) ? data : null);
         }
 
         public ApplicationData[] ReadAllApplicationData(string subjectId) {
-            return Run(() => ApplicationDataOf(subjectId).Values.ToArray());
+            return Run(() => Entry(applicationData, subjectId).Values.ToArray());
         }
 
         public void DeleteApplicationData(string subjectId, string applicationId) {
-            Run(() => ApplicationDataOf(subjectId).Remove(applicationId));
+            Run(() => Entry(applicationData, subjectId).Remove(applicationId));
         }
 
         public void PurgeApplicationData(string applicationId) {
@@ -681,8 +683,7 @@ namespace CoreServiceStandIn {
 
         public PublishTransactionData[] Publish(string[] ids, PublishInstructionData publishInstruction, string[] targets, PublishPriority? priority, ReadOptions readOptions) {
             return Transactions(ids, targets, priority, "Publish", (id, target) => {
-                if (!published.ContainsKey(id)) published[id] = new Dictionary<string, PublishInfoData>();
-                published[id][target] = new PublishInfoData { PublicationTarget = Link<LinkToPublicationTargetData>(items[target]), PublishedAt = DateTime.Now, User = Link<LinkToUserData>(CurrentUser()) };
+                Entry(published, id)[target] = new PublishInfoData { PublicationTarget = Link<LinkToPublicationTargetData>(items[target]), PublishedAt = DateTime.Now, User = Link<LinkToUserData>(CurrentUser()) };
             });
         }
 
