@@ -7,314 +7,392 @@ namespace AppData.Tridion
     public class SessionAwareCoreServiceClient : System.ServiceModel.ClientBase<ISessionAwareCoreService>, ISessionAwareCoreService
     {
         
-        public SessionAwareCoreServiceClient()        {
+        public SessionAwareCoreServiceClient()
+        {
         }
         
         public SessionAwareCoreServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName)        {
+                base(endpointConfigurationName)
+        {
         }
         
         public SessionAwareCoreServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress)        {
+                base(endpointConfigurationName, remoteAddress)
+        {
         }
         
         public SessionAwareCoreServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress)        {
+                base(endpointConfigurationName, remoteAddress)
+        {
         }
         
         public SessionAwareCoreServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress)        {
+                base(binding, remoteAddress)
+        {
         }
         
-        public string GetApiVersion()        {
+        public string GetApiVersion()
+        {
             return base.Channel.GetApiVersion();
         }
         
-        public UserData GetCurrentUser()        {
+        public UserData GetCurrentUser()
+        {
             return base.Channel.GetCurrentUser();
         }
         
-        public bool IsExistingObject(string id)        {
+        public bool IsExistingObject(string id)
+        {
             return base.Channel.IsExistingObject(id);
         }
         
-        public string GetTcmUri(string baseUri, string contextRepositoryUri, System.Nullable<uint> version)        {
+        public string GetTcmUri(string baseUri, string contextRepositoryUri, System.Nullable<uint> version)
+        {
             return base.Channel.GetTcmUri(baseUri, contextRepositoryUri, version);
         }
         
-        public IdentifiableObjectData Read(string id, ReadOptions readOptions)        {
+        public IdentifiableObjectData Read(string id, ReadOptions readOptions)
+        {
             return base.Channel.Read(id, readOptions);
         }
         
-        public SchemaFieldsData ReadSchemaFields(string schemaId, bool expandEmbeddedFields, ReadOptions readOptions)        {
+        public SchemaFieldsData ReadSchemaFields(string schemaId, bool expandEmbeddedFields, ReadOptions readOptions)
+        {
             return base.Channel.ReadSchemaFields(schemaId, expandEmbeddedFields, readOptions);
         }
         
-        public System.Xml.Linq.XElement ConvertSchemaFieldsToXsd(SchemaFieldsData schemaFieldsData)        {
+        public System.Xml.Linq.XElement ConvertSchemaFieldsToXsd(SchemaFieldsData schemaFieldsData)
+        {
             return base.Channel.ConvertSchemaFieldsToXsd(schemaFieldsData);
         }
         
-        public IdentifiableObjectData Save(IdentifiableObjectData deltaData, ReadOptions readBackOptions)        {
+        public IdentifiableObjectData Save(IdentifiableObjectData deltaData, ReadOptions readBackOptions)
+        {
             return base.Channel.Save(deltaData, readBackOptions);
         }
         
-        public void Delete(string id)        {
+        public void Delete(string id)
+        {
             base.Channel.Delete(id);
         }
         
-        public void DeleteTaxonomyNode(string id, DeleteTaxonomyNodeMode deleteTaxonomyNodeMode)        {
+        public void DeleteTaxonomyNode(string id, DeleteTaxonomyNodeMode deleteTaxonomyNodeMode)
+        {
             base.Channel.DeleteTaxonomyNode(id, deleteTaxonomyNodeMode);
         }
         
-        public IdentifiableObjectData GetDefaultData(ItemType itemType, string containerId)        {
+        public IdentifiableObjectData GetDefaultData(ItemType itemType, string containerId)
+        {
             return base.Channel.GetDefaultData(itemType, containerId);
         }
         
-        public RepositoryLocalObjectData Move(string id, string destinationId, ReadOptions readBackOptions)        {
+        public RepositoryLocalObjectData Move(string id, string destinationId, ReadOptions readBackOptions)
+        {
             return base.Channel.Move(id, destinationId, readBackOptions);
         }
         
-        public RepositoryLocalObjectData Copy(string id, string destinationId, bool makeUnique, ReadOptions readBackOptions)        {
+        public RepositoryLocalObjectData Copy(string id, string destinationId, bool makeUnique, ReadOptions readBackOptions)
+        {
             return base.Channel.Copy(id, destinationId, makeUnique, readBackOptions);
         }
         
-        public InstanceData GetInstanceData(string schemaId, string containerItemId, ReadOptions readOptions)        {
+        public InstanceData GetInstanceData(string schemaId, string containerItemId, ReadOptions readOptions)
+        {
             return base.Channel.GetInstanceData(schemaId, containerItemId, readOptions);
         }
         
-        public IdentifiableObjectData TryCheckOut(string id, ReadOptions readBackOptions)        {
+        public IdentifiableObjectData TryCheckOut(string id, ReadOptions readBackOptions)
+        {
             return base.Channel.TryCheckOut(id, readBackOptions);
         }
         
-        public VersionedItemData CheckOut(string id, bool permanentLock, ReadOptions readBackOptions)        {
+        public VersionedItemData CheckOut(string id, bool permanentLock, ReadOptions readBackOptions)
+        {
             return base.Channel.CheckOut(id, permanentLock, readBackOptions);
         }
         
-        public VersionedItemData CheckIn(string id, ReadOptions readBackOptions)        {
+        public VersionedItemData CheckIn(string id, ReadOptions readBackOptions)
+        {
             return base.Channel.CheckIn(id, readBackOptions);
         }
         
-        public IdentifiableObjectData Update(IdentifiableObjectData deltaData, ReadOptions readBackOptions)        {
+        public IdentifiableObjectData Update(IdentifiableObjectData deltaData, ReadOptions readBackOptions)
+        {
             return base.Channel.Update(deltaData, readBackOptions);
         }
         
-        public IdentifiableObjectData Create(IdentifiableObjectData data, ReadOptions readBackOptions)        {
+        public IdentifiableObjectData Create(IdentifiableObjectData data, ReadOptions readBackOptions)
+        {
             return base.Channel.Create(data, readBackOptions);
         }
         
-        public VersionedItemData UndoCheckOut(string id, bool permanentLock, ReadOptions readBackOptions)        {
+        public VersionedItemData UndoCheckOut(string id, bool permanentLock, ReadOptions readBackOptions)
+        {
             return base.Channel.UndoCheckOut(id, permanentLock, readBackOptions);
         }
         
-        public VersionedItemData Rollback(string id, bool deleteVersions, string comment, ReadOptions readBackOptions)        {
+        public VersionedItemData Rollback(string id, bool deleteVersions, string comment, ReadOptions readBackOptions)
+        {
             return base.Channel.Rollback(id, deleteVersions, comment, readBackOptions);
         }
         
-        public RepositoryLocalObjectData Localize(string id, ReadOptions readBackOptions)        {
+        public RepositoryLocalObjectData Localize(string id, ReadOptions readBackOptions)
+        {
             return base.Channel.Localize(id, readBackOptions);
         }
         
-        public RepositoryLocalObjectData UnLocalize(string id, ReadOptions readBackOptions)        {
+        public RepositoryLocalObjectData UnLocalize(string id, ReadOptions readBackOptions)
+        {
             return base.Channel.UnLocalize(id, readBackOptions);
         }
         
-        public TemplateType[] GetListTemplateTypes(System.Nullable<ItemType> itemType)        {
+        public TemplateType[] GetListTemplateTypes(System.Nullable<ItemType> itemType)
+        {
             return base.Channel.GetListTemplateTypes(itemType);
         }
         
-        public PublicationType[] GetListPublicationTypes()        {
+        public PublicationType[] GetListPublicationTypes()
+        {
             return base.Channel.GetListPublicationTypes();
         }
         
-        public System.Xml.Linq.XElement GetSystemWideListXml(SystemWideListFilterData filter)        {
+        public System.Xml.Linq.XElement GetSystemWideListXml(SystemWideListFilterData filter)
+        {
             return base.Channel.GetSystemWideListXml(filter);
         }
         
-        public IdentifiableObjectData[] GetSystemWideList(SystemWideListFilterData filter)        {
+        public IdentifiableObjectData[] GetSystemWideList(SystemWideListFilterData filter)
+        {
             return base.Channel.GetSystemWideList(filter);
         }
         
-        public System.Xml.Linq.XElement GetListXml(string id, SubjectRelatedListFilterData filter)        {
+        public System.Xml.Linq.XElement GetListXml(string id, SubjectRelatedListFilterData filter)
+        {
             return base.Channel.GetListXml(id, filter);
         }
         
-        public IdentifiableObjectData[] GetList(string id, SubjectRelatedListFilterData filter)        {
+        public IdentifiableObjectData[] GetList(string id, SubjectRelatedListFilterData filter)
+        {
             return base.Channel.GetList(id, filter);
         }
         
-        public string[] GetListDirectoryServiceNames()        {
+        public string[] GetListDirectoryServiceNames()
+        {
             return base.Channel.GetListDirectoryServiceNames();
         }
         
-        public WindowsUser[] GetListWindowsDomainUsers(string domainName)        {
+        public WindowsUser[] GetListWindowsDomainUsers(string domainName)
+        {
             return base.Channel.GetListWindowsDomainUsers(domainName);
         }
         
-        public DirectoryServiceUser[] GetListDirectoryServiceAllUsers(string directoryServiceName)        {
+        public DirectoryServiceUser[] GetListDirectoryServiceAllUsers(string directoryServiceName)
+        {
             return base.Channel.GetListDirectoryServiceAllUsers(directoryServiceName);
         }
         
-        public DirectoryServiceUser[] GetListDirectoryServiceGroupMembers(string directoryServiceName, string groupDN)        {
+        public DirectoryServiceUser[] GetListDirectoryServiceGroupMembers(string directoryServiceName, string groupDN)
+        {
             return base.Channel.GetListDirectoryServiceGroupMembers(directoryServiceName, groupDN);
         }
         
-        public DirectoryServiceUser[] GetListDirectoryServiceUsers(string directoryServiceName, DirectoryUsersFilter filter)        {
+        public DirectoryServiceUser[] GetListDirectoryServiceUsers(string directoryServiceName, DirectoryUsersFilter filter)
+        {
             return base.Channel.GetListDirectoryServiceUsers(directoryServiceName, filter);
         }
         
-        public ClassificationInfoData Classify(string id, string[] keywordIds, ReadOptions readOptions)        {
+        public ClassificationInfoData Classify(string id, string[] keywordIds, ReadOptions readOptions)
+        {
             return base.Channel.Classify(id, keywordIds, readOptions);
         }
         
-        public ClassificationInfoData UnClassify(string id, string[] keywordIds, ReadOptions readOptions)        {
+        public ClassificationInfoData UnClassify(string id, string[] keywordIds, ReadOptions readOptions)
+        {
             return base.Channel.UnClassify(id, keywordIds, readOptions);
         }
         
-        public ClassificationInfoData ReClassify(string id, string[] keywordIdsToRemove, string[] keywordIdsToAdd, ReadOptions readOptions)        {
+        public ClassificationInfoData ReClassify(string id, string[] keywordIdsToRemove, string[] keywordIdsToAdd, ReadOptions readOptions)
+        {
             return base.Channel.ReClassify(id, keywordIdsToRemove, keywordIdsToAdd, readOptions);
         }
         
-        public ActivityInstanceData StartActivity(string activityInstanceId, ReadOptions readBackOptions)        {
+        public ActivityInstanceData StartActivity(string activityInstanceId, ReadOptions readBackOptions)
+        {
             return base.Channel.StartActivity(activityInstanceId, readBackOptions);
         }
         
-        public ActivityInstanceData SuspendActivity(string activityInstanceId, ReadOptions readBackOptions)        {
+        public ActivityInstanceData SuspendActivity(string activityInstanceId, ReadOptions readBackOptions)
+        {
             return base.Channel.SuspendActivity(activityInstanceId, readBackOptions);
         }
         
-        public ActivityInstanceData RestartActivity(string activityInstanceId, ReadOptions readBackOptions)        {
+        public ActivityInstanceData RestartActivity(string activityInstanceId, ReadOptions readBackOptions)
+        {
             return base.Channel.RestartActivity(activityInstanceId, readBackOptions);
         }
         
-        public ActivityInstanceData ReAssignActivity(string activityInstanceId, string newAssigneeId, ReadOptions readBackOptions)        {
+        public ActivityInstanceData ReAssignActivity(string activityInstanceId, string newAssigneeId, ReadOptions readBackOptions)
+        {
             return base.Channel.ReAssignActivity(activityInstanceId, newAssigneeId, readBackOptions);
         }
         
-        public ActivityInstanceData FinishActivity(string activityInstanceId, ActivityFinishData activityFinishData, ReadOptions readOptions)        {
+        public ActivityInstanceData FinishActivity(string activityInstanceId, ActivityFinishData activityFinishData, ReadOptions readOptions)
+        {
             return base.Channel.FinishActivity(activityInstanceId, activityFinishData, readOptions);
         }
         
-        public ProcessHistoryData ForceFinishProcess(string processInstanceId, string approvalStatusId, ReadOptions readOptions)        {
+        public ProcessHistoryData ForceFinishProcess(string processInstanceId, string approvalStatusId, ReadOptions readOptions)
+        {
             return base.Channel.ForceFinishProcess(processInstanceId, approvalStatusId, readOptions);
         }
         
-        public QueueMessageData[] GetListQueueMessages(int queueId)        {
+        public QueueMessageData[] GetListQueueMessages(int queueId)
+        {
             return base.Channel.GetListQueueMessages(queueId);
         }
         
-        public QueueData[] GetListQueues()        {
+        public QueueData[] GetListQueues()
+        {
             return base.Channel.GetListQueues();
         }
         
-        public ApplicationData ReadApplicationData(string subjectId, string applicationId)        {
+        public ApplicationData ReadApplicationData(string subjectId, string applicationId)
+        {
             return base.Channel.ReadApplicationData(subjectId, applicationId);
         }
         
-        public ApplicationData[] ReadAllApplicationData(string subjectId)        {
+        public ApplicationData[] ReadAllApplicationData(string subjectId)
+        {
             return base.Channel.ReadAllApplicationData(subjectId);
         }
         
-        public void SaveApplicationData(string subjectId, ApplicationData[] applicationData)        {
+        public void SaveApplicationData(string subjectId, ApplicationData[] applicationData)
+        {
             base.Channel.SaveApplicationData(subjectId, applicationData);
         }
         
-        public void DeleteApplicationData(string subjectId, string applicationId)        {
+        public void DeleteApplicationData(string subjectId, string applicationId)
+        {
             base.Channel.DeleteApplicationData(subjectId, applicationId);
         }
         
-        public string[] GetApplicationIds()        {
+        public string[] GetApplicationIds()
+        {
             return base.Channel.GetApplicationIds();
         }
         
-        public void PurgeApplicationData(string applicationId)        {
+        public void PurgeApplicationData(string applicationId)
+        {
             base.Channel.PurgeApplicationData(applicationId);
         }
         
-        public PublishContextData[] ResolveItems(string[] ids, ResolveInstructionData resolveInstruction, string[] targets, ReadOptions readOptions)        {
+        public PublishContextData[] ResolveItems(string[] ids, ResolveInstructionData resolveInstruction, string[] targets, ReadOptions readOptions)
+        {
             return base.Channel.ResolveItems(ids, resolveInstruction, targets, readOptions);
         }
         
-        public System.Xml.Linq.XElement GetSearchResultsXml(SearchQueryData filter)        {
+        public System.Xml.Linq.XElement GetSearchResultsXml(SearchQueryData filter)
+        {
             return base.Channel.GetSearchResultsXml(filter);
         }
         
-        public System.Xml.Linq.XElement GetSearchResultsXmlPaged(SearchQueryData filter, int startRowIndex, int maxRows)        {
+        public System.Xml.Linq.XElement GetSearchResultsXmlPaged(SearchQueryData filter, int startRowIndex, int maxRows)
+        {
             return base.Channel.GetSearchResultsXmlPaged(filter, startRowIndex, maxRows);
         }
         
-        public IdentifiableObjectData[] GetSearchResults(SearchQueryData filter)        {
+        public IdentifiableObjectData[] GetSearchResults(SearchQueryData filter)
+        {
             return base.Channel.GetSearchResults(filter);
         }
         
-        public IdentifiableObjectData[] GetSearchResultsPaged(SearchQueryData filter, int startRowIndex, int maxRows)        {
+        public IdentifiableObjectData[] GetSearchResultsPaged(SearchQueryData filter, int startRowIndex, int maxRows)
+        {
             return base.Channel.GetSearchResultsPaged(filter, startRowIndex, maxRows);
         }
         
-        public RenderedItemData RenderItem(string itemId, string templateId, PublishInstructionData publishInstruction, string publicationTargetId)        {
+        public RenderedItemData RenderItem(string itemId, string templateId, PublishInstructionData publishInstruction, string publicationTargetId)
+        {
             return base.Channel.RenderItem(itemId, templateId, publishInstruction, publicationTargetId);
         }
         
-        public PublishTransactionData[] Publish(string[] ids, PublishInstructionData publishInstruction, string[] targets, System.Nullable<PublishPriority> priority, ReadOptions readOptions)        {
+        public PublishTransactionData[] Publish(string[] ids, PublishInstructionData publishInstruction, string[] targets, System.Nullable<PublishPriority> priority, ReadOptions readOptions)
+        {
             return base.Channel.Publish(ids, publishInstruction, targets, priority, readOptions);
         }
         
-        public PublishTransactionData[] UnPublish(string[] ids, UnPublishInstructionData unPublishInstruction, string[] targets, System.Nullable<PublishPriority> priority, ReadOptions readOptions)        {
+        public PublishTransactionData[] UnPublish(string[] ids, UnPublishInstructionData unPublishInstruction, string[] targets, System.Nullable<PublishPriority> priority, ReadOptions readOptions)
+        {
             return base.Channel.UnPublish(ids, unPublishInstruction, targets, priority, readOptions);
         }
         
-        public bool IsPublished(string itemId, string publicationTargetId, bool isPublishedInContext)        {
+        public bool IsPublished(string itemId, string publicationTargetId, bool isPublishedInContext)
+        {
             return base.Channel.IsPublished(itemId, publicationTargetId, isPublishedInContext);
         }
         
-        public RenderedItemData GetWorkItemSnapshot(string workItemId)        {
+        public RenderedItemData GetWorkItemSnapshot(string workItemId)
+        {
             return base.Channel.GetWorkItemSnapshot(workItemId);
         }
         
-        public PublishInfoData[] GetListPublishInfo(string itemId)        {
+        public PublishInfoData[] GetListPublishInfo(string itemId)
+        {
             return base.Channel.GetListPublishInfo(itemId);
         }
         
-        public ActionFlags CastActions(int numericActions)        {
+        public ActionFlags CastActions(int numericActions)
+        {
             return base.Channel.CastActions(numericActions);
         }
         
-        public void ValidateXml(IdentifiableObjectData data)        {
+        public void ValidateXml(IdentifiableObjectData data)
+        {
             base.Channel.ValidateXml(data);
         }
         
-        public bool IsValidTridionWebSchemaXml(SchemaData data)        {
+        public bool IsValidTridionWebSchemaXml(SchemaData data)
+        {
             return base.Channel.IsValidTridionWebSchemaXml(data);
         }
         
-        public ArrayOfTcmUri GetSubjectIdsWithApplicationData(string applicationId)        {
+        public ArrayOfTcmUri GetSubjectIdsWithApplicationData(string applicationId)
+        {
             return base.Channel.GetSubjectIdsWithApplicationData(applicationId);
         }
         
-        public ApplicationDataDictionary ReadApplicationDataForSubjectsIds(string[] subjectIds, string[] applicationIds)        {
+        public ApplicationDataDictionary ReadApplicationDataForSubjectsIds(string[] subjectIds, string[] applicationIds)
+        {
             return base.Channel.ReadApplicationDataForSubjectsIds(subjectIds, applicationIds);
         }
         
-        public SecurityDescriptorDataDictionary GetSecurityDescriptorsForSubjectsIds(string[] subjectIds)        {
+        public SecurityDescriptorDataDictionary GetSecurityDescriptorsForSubjectsIds(string[] subjectIds)
+        {
             return base.Channel.GetSecurityDescriptorsForSubjectsIds(subjectIds);
         }
         
-        public UserData Impersonate(string userName)        {
+        public UserData Impersonate(string userName)
+        {
             return base.Channel.Impersonate(userName);
         }
         
-        public void TerminateSession()        {
+        public void TerminateSession()
+        {
             base.Channel.TerminateSession();
         }
         
-        public string GetSessionId()        {
+        public string GetSessionId()
+        {
             return base.Channel.GetSessionId();
         }
         
-        public void SetSessionContextData(ApplicationData appData)        {
+        public void SetSessionContextData(ApplicationData appData)
+        {
             base.Channel.SetSessionContextData(appData);
         }
         
-        public void SetSessionTransactionTimeout(int transactionTimeout)        {
+        public void SetSessionTransactionTimeout(int transactionTimeout)
+        {
             base.Channel.SetSessionTransactionTimeout(transactionTimeout);
         }
     }
