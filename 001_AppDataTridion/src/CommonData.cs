@@ -187,39 +187,11 @@ namespace AppData.Tridion
             }
         }
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         /// <summary>
         /// Occurs when a property value changes.
         /// </summary>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1 = this.PropertyChangedEvent;
-                do
-                {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChanged3, PropertyChanged2);
-                }
-                while ((System.Object.ReferenceEquals(PropertyChanged1, PropertyChanged2) == false));
-            }
-            remove
-            {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1 = this.PropertyChangedEvent;
-                do
-                {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChanged3, PropertyChanged2);
-                }
-                while ((System.Object.ReferenceEquals(PropertyChanged1, PropertyChanged2) == false));
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
         /// Raises the PropertyChanged event.
@@ -227,7 +199,7 @@ namespace AppData.Tridion
         /// <param name="propertyName">Name of the property that changed.</param>
         protected void RaisePropertyChanged(string propertyName)
         {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null))
             {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
@@ -290,39 +262,11 @@ namespace AppData.Tridion
             }
         }
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         /// <summary>
         /// Occurs when a property value changes.
         /// </summary>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1 = this.PropertyChangedEvent;
-                do
-                {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChanged2, value)));
-                    PropertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChanged3, PropertyChanged2);
-                }
-                while ((System.Object.ReferenceEquals(PropertyChanged1, PropertyChanged2) == false));
-            }
-            remove
-            {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged1 = this.PropertyChangedEvent;
-                do
-                {
-                    PropertyChanged2 = PropertyChanged1;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChanged2, value)));
-                    PropertyChanged1 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChanged3, PropertyChanged2);
-                }
-                while ((System.Object.ReferenceEquals(PropertyChanged1, PropertyChanged2) == false));
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
         /// Raises the PropertyChanged event.
@@ -330,7 +274,7 @@ namespace AppData.Tridion
         /// <param name="propertyName">Name of the property that changed.</param>
         protected void RaisePropertyChanged(string propertyName)
         {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null))
             {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));

@@ -78,9 +78,6 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -104,31 +101,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -145,9 +122,6 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -158,31 +132,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -203,9 +157,6 @@ namespace AppData.Tridion {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private byte[] DataField;
-        
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -243,31 +194,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -283,9 +214,6 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -296,31 +224,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -336,9 +244,6 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -349,31 +254,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -391,9 +276,6 @@ namespace AppData.Tridion {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string FilePathField;
-        
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -418,31 +300,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -458,9 +320,6 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -471,31 +330,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -513,9 +352,6 @@ namespace AppData.Tridion {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private LinkToKeywordData[] KeywordsField;
-        
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -540,31 +376,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -580,9 +396,6 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -593,31 +406,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -633,9 +426,6 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -646,31 +436,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -686,9 +456,6 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -699,31 +466,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -739,9 +486,6 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -752,31 +496,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -794,9 +518,6 @@ namespace AppData.Tridion {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
-        
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -821,31 +542,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -866,9 +567,6 @@ namespace AppData.Tridion {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
-        
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -906,31 +604,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -951,9 +629,6 @@ namespace AppData.Tridion {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string TitleField;
-        
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -991,31 +666,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1031,9 +686,6 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1044,31 +696,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1084,9 +716,6 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1097,31 +726,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1137,9 +746,6 @@ namespace AppData.Tridion {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -1150,31 +756,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1192,9 +778,6 @@ namespace AppData.Tridion {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private byte[] ContentField;
-        
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1219,31 +802,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1261,9 +824,6 @@ namespace AppData.Tridion {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private LinkToIdentifiableObjectData ItemField;
-        
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1288,31 +848,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1336,9 +876,6 @@ namespace AppData.Tridion {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string[] FieldsField;
-        
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1389,31 +926,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1431,9 +948,6 @@ namespace AppData.Tridion {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string NameField;
-        
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         
         [System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -1458,31 +972,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler expected;
-                do {
-                    expected = current;
-                    System.ComponentModel.PropertyChangedEventHandler reduced = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, reduced, expected);
-                }
-                while ((object)current != (object)expected);
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

@@ -54,9 +54,6 @@ namespace AppData.Tridion {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string WebDavUrlField;
         
-        [System.NonSerializedAttribute()]
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -106,31 +103,11 @@ namespace AppData.Tridion {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { 
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = this.PropertyChangedEvent;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEvent3;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent2, value)));
-                    PropertyChangedEvent3 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent2);
-                }
-                    while ((object.ReferenceEquals(PropertyChangedEvent3, PropertyChangedEvent2) != true));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = this.PropertyChangedEvent;
-                do {
-                    PropertyChangedEvent2 = PropertyChangedEvent3;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent2, value)));
-                    PropertyChangedEvent3 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent2);
-                }
-                    while ((object.ReferenceEquals(PropertyChangedEvent3, PropertyChangedEvent2) != true));
-            }
-        }
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
