@@ -4,7 +4,7 @@ namespace AppData.Tridion.Tests {
     using System.Text;
     using Xunit;
 
-    // Job 15 and the other client families (2010, session-aware over net.tcp), and jobs 16 and 17 through the stream clients.
+    // The other client families (2010, session-aware over net.tcp), sessions, and binaries through the stream clients.
     public class ClientFamilyTests : IClassFixture<StandIn> {
         readonly StandIn standIn;
 

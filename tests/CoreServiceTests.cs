@@ -4,7 +4,7 @@ namespace AppData.Tridion.Tests {
     using System.Xml.Linq;
     using Xunit;
 
-    // Jobs 1, 2, 3 and 18 through CoreServiceClient, against the stand-in.
+    // Identity, reading and writing items, and refused calls through CoreServiceClient, against the stand-in.
     public class CoreServiceTests : IClassFixture<StandIn> {
         public const string Xsd = "<xs:schema xmlns:xs='http://www.w3.org/2001/XMLSchema' targetNamespace='uuid:article' elementFormDefault='qualified'>" +
             "<xs:element name='Article'><xs:complexType><xs:sequence><xs:element name='Heading' type='xs:string'/><xs:element name='Body' type='xs:string' minOccurs='0'/>" +

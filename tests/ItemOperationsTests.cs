@@ -4,11 +4,11 @@ namespace AppData.Tridion.Tests {
     using System.Xml.Linq;
     using Xunit;
 
-    // Jobs 4, 5, 6 and 13 through CoreServiceClient, against the stand-in.
-    public class ItemJobsTests : IClassFixture<StandIn> {
+    // Versions, BluePrint, lists and search through CoreServiceClient, against the stand-in.
+    public class ItemOperationsTests : IClassFixture<StandIn> {
         readonly CoreServiceClient client;
 
-        public ItemJobsTests(StandIn standIn) {
+        public ItemOperationsTests(StandIn standIn) {
             client = standIn.Core();
         }
 

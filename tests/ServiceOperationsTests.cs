@@ -4,12 +4,12 @@ namespace AppData.Tridion.Tests {
     using System.Text;
     using Xunit;
 
-    // Jobs 7 to 12 and 14 through CoreServiceClient (and the 2010 client where only its contract has the operation).
-    public class ServiceJobsTests : IClassFixture<StandIn> {
+    // Directory users, classification, workflow, queues, application data, publishing and security through CoreServiceClient (and the 2010 client where only its contract has the operation).
+    public class ServiceOperationsTests : IClassFixture<StandIn> {
         readonly StandIn standIn;
         readonly CoreServiceClient client;
 
-        public ServiceJobsTests(StandIn standIn) {
+        public ServiceOperationsTests(StandIn standIn) {
             this.standIn = standIn;
             client = standIn.Core();
         }
